@@ -1,0 +1,10 @@
+namespace GraphMolWrap {
+
+public enum AtomComparator {
+  AtomCompareAny = 0,
+  AtomCompareElements,
+  AtomCompareIsotopes,
+  AtomCompareAnyHeavyAtom
+}
+
+}

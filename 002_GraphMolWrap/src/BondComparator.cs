@@ -1,0 +1,9 @@
+namespace GraphMolWrap {
+
+public enum BondComparator {
+  BondCompareAny = 0,
+  BondCompareOrder,
+  BondCompareOrderExact
+}
+
+}

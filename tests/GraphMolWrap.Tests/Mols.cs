@@ -1,0 +1,15 @@
+using GraphMolWrap;
+
+namespace GraphMolWrap.Tests
+{
+    /// <summary>Molecules read the way the jobs read them: through SmilesMolSupplier.</summary>
+    static class Mols
+    {
+        public static ROMol Read(string smiles)
+        {
+            var supplier = new SmilesMolSupplier();
+            supplier.setData(smiles + " mol", " ", 0, 1, false);
+            return supplier.next();
+        }
+    }
+}
