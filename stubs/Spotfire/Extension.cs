@@ -37,7 +37,7 @@ namespace Spotfire.Dxp.Application.Extension
             return new List<object>();
         }
 
-        protected virtual bool GetSupportsPromptingCore() => false;
+        protected virtual bool GetSupportsPromptingCore() => true;
 
         protected virtual IEnumerable<object> ExecuteAndPromptCore(T context)
         {
