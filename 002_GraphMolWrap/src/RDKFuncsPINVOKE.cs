@@ -2124,6 +2124,18 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_new_String_String_Map__SWIG_1")]
   public static extern IntPtr new_String_String_Map__SWIG_1(HandleRef jarg1);
 
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_istream")]
+  public static extern IntPtr new_istream(string jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_SDWriter")]
+  public static extern IntPtr new_SDWriter(string jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_UInt_Pair_Vect_size")]
+  public static extern uint UInt_Pair_Vect_size(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_UInt_Pair_Vect_get")]
+  public static extern IntPtr UInt_Pair_Vect_get(HandleRef jarg1, int jarg2);
+
   // ---- end of containers, PDBMolSupplier.cs and MolWriter.cs
 
   // ---- RDKFuncs.2.cs to RDKFuncs.5.cs, QueryAtom.cs, QueryBond.cs

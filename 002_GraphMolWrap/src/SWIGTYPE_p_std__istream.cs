@@ -10,6 +10,14 @@ public class SWIGTYPE_p_std__istream {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
+  /// <summary>
+  /// A native text stream over text (a PDB block, say). Hand it to a supplier that takes ownership,
+  /// which deletes it.
+  /// </summary>
+  public SWIGTYPE_p_std__istream(string text) : this(RDKFuncsPINVOKE.new_istream(text), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   protected SWIGTYPE_p_std__istream() {
     swigCPtr = new HandleRef(null, IntPtr.Zero);
   }

@@ -33,6 +33,21 @@ public class UInt_Pair_Vect : IDisposable {
     }
   }
 
+  public uint size() {
+    uint ret = RDKFuncsPINVOKE.UInt_Pair_Vect_size(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// A copy of pair i; its unsigned first crosses as an int.
+  /// </summary>
+  public Int_Pair get(int i) {
+    Int_Pair ret = new Int_Pair(RDKFuncsPINVOKE.UInt_Pair_Vect_get(swigCPtr, i), true);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }
