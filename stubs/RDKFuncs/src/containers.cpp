@@ -21,69 +21,67 @@ static ROMOL_SPTR molIn(void *x) {
   return *static_cast<ROMOL_SPTR *>(x);
 }
 
-// K and V cross as KIN/VIN, KOUT(key) and VOUT(value) hand them back; getitem of a missing key and Add of a
-// present one throw std::out_of_range.
-#define MAP(NAME, M, KIN, KOUT, VIN, VTO, VRET, VOUT)                                            \
-  RDK_EXPORT void *CSharp_new_##NAME##__SWIG_0() { return new M(); }                             \
-  RDK_EXPORT void *CSharp_new_##NAME##__SWIG_1(void *o) {                                        \
-    RDK_TRY return new M(obj<M>(o));                                                             \
-    RDK_CATCH(nullptr)                                                                           \
-  }                                                                                              \
-  RDK_EXPORT void CSharp_delete_##NAME(void *h) { delete static_cast<M *>(h); }                  \
-  RDK_EXPORT unsigned int CSharp_##NAME##_size(void *h) {                                        \
-    RDK_TRY return obj<M>(h).size();                                                             \
-    RDK_CATCH(0)                                                                                 \
-  }                                                                                              \
-  RDK_EXPORT unsigned int CSharp_##NAME##_empty(void *h) {                                       \
-    RDK_TRY return obj<M>(h).empty();                                                            \
-    RDK_CATCH(0)                                                                                 \
-  }                                                                                              \
-  RDK_EXPORT void CSharp_##NAME##_Clear(void *h) {                                               \
-    RDK_TRY obj<M>(h).clear();                                                                   \
-    RDK_CATCH()                                                                                  \
-  }                                                                                              \
-  RDK_EXPORT unsigned int CSharp_##NAME##_ContainsKey(void *h, KIN k) {                          \
-    RDK_TRY return obj<M>(h).count(k);                                                           \
-    RDK_CATCH(0)                                                                                 \
-  }                                                                                              \
-  RDK_EXPORT unsigned int CSharp_##NAME##_Remove(void *h, KIN k) {                               \
-    RDK_TRY return obj<M>(h).erase(k);                                                           \
-    RDK_CATCH(0)                                                                                 \
-  }                                                                                              \
-  RDK_EXPORT void *CSharp_##NAME##_create_iterator_begin(void *h) {                              \
-    RDK_TRY return new M::iterator(obj<M>(h).begin());                                           \
-    RDK_CATCH(nullptr)                                                                           \
-  }                                                                                              \
+// Keys come in as KIN and go out as KOUT made by KRET; values come in as VIN, stored through VTO, and go out as
+// VOUT made by VRET. getitem of a missing key and Add of a present one throw std::out_of_range.
+#define MAP(NAME, M, KIN, KOUT, KRET, VIN, VTO, VOUT, VRET)                                                   \
+  RDK_EXPORT void *CSharp_new_##NAME##__SWIG_0() { return new M(); }                                          \
+  RDK_EXPORT void *CSharp_new_##NAME##__SWIG_1(void *o) {                                                     \
+    RDK_TRY return new M(obj<M>(o));                                                                          \
+    RDK_CATCH(nullptr)                                                                                        \
+  }                                                                                                           \
+  RDK_EXPORT void CSharp_delete_##NAME(void *h) { delete static_cast<M *>(h); }                               \
+  RDK_EXPORT unsigned int CSharp_##NAME##_size(void *h) {                                                     \
+    RDK_TRY return obj<M>(h).size();                                                                          \
+    RDK_CATCH(0)                                                                                              \
+  }                                                                                                           \
+  RDK_EXPORT unsigned int CSharp_##NAME##_empty(void *h) {                                                    \
+    RDK_TRY return obj<M>(h).empty();                                                                         \
+    RDK_CATCH(0)                                                                                              \
+  }                                                                                                           \
+  RDK_EXPORT void CSharp_##NAME##_Clear(void *h) {                                                            \
+    RDK_TRY obj<M>(h).clear();                                                                                \
+    RDK_CATCH()                                                                                               \
+  }                                                                                                           \
+  RDK_EXPORT unsigned int CSharp_##NAME##_ContainsKey(void *h, KIN k) {                                       \
+    RDK_TRY return obj<M>(h).count(k);                                                                        \
+    RDK_CATCH(0)                                                                                              \
+  }                                                                                                           \
+  RDK_EXPORT unsigned int CSharp_##NAME##_Remove(void *h, KIN k) {                                            \
+    RDK_TRY return obj<M>(h).erase(k);                                                                        \
+    RDK_CATCH(0)                                                                                              \
+  }                                                                                                           \
+  RDK_EXPORT void *CSharp_##NAME##_create_iterator_begin(void *h) {                                           \
+    RDK_TRY return new M::iterator(obj<M>(h).begin());                                                        \
+    RDK_CATCH(nullptr)                                                                                        \
+  }                                                                                                           \
   RDK_EXPORT void CSharp_##NAME##_destroy_iterator(void *, void *i) { delete static_cast<M::iterator *>(i); } \
-  RDK_EXPORT KOUT CSharp_##NAME##_get_next_key(void *h, void *i) {                               \
-    RDK_TRY auto &it = obj<M::iterator>(i);                                                      \
-    if (it == obj<M>(h).end()) throw std::out_of_range("No more keys");                          \
-    return KRET((it++)->first);                                                                  \
-    RDK_CATCH({})                                                                                \
-  }                                                                                              \
-  RDK_EXPORT VOUT CSharp_##NAME##_getitem(void *h, KIN k) {                                      \
-    RDK_TRY auto it = obj<M>(h).find(k);                                                         \
-    if (it == obj<M>(h).end()) throw std::out_of_range("Key not found");                         \
-    return VRET(it->second);                                                                     \
-    RDK_CATCH({})                                                                                \
-  }                                                                                              \
-  RDK_EXPORT void CSharp_##NAME##_setitem(void *h, KIN k, VIN x) {                               \
-    RDK_TRY obj<M>(h)[k] = VTO(x);                                                               \
-    RDK_CATCH()                                                                                  \
-  }                                                                                              \
-  RDK_EXPORT void CSharp_##NAME##_Add(void *h, KIN k, VIN x) {                                   \
-    RDK_TRY if (!obj<M>(h).emplace(k, VTO(x)).second) throw std::out_of_range("Key already exists"); \
-    RDK_CATCH()                                                                                  \
+  RDK_EXPORT KOUT CSharp_##NAME##_get_next_key(void *h, void *i) {                                            \
+    RDK_TRY auto &it = obj<M::iterator>(i);                                                                   \
+    if (it == obj<M>(h).end()) throw std::out_of_range("No more keys");                                       \
+    return KRET((it++)->first);                                                                               \
+    RDK_CATCH({})                                                                                             \
+  }                                                                                                           \
+  RDK_EXPORT VOUT CSharp_##NAME##_getitem(void *h, KIN k) {                                                   \
+    RDK_TRY auto it = obj<M>(h).find(k);                                                                      \
+    if (it == obj<M>(h).end()) throw std::out_of_range("Key not found");                                      \
+    return VRET(it->second);                                                                                  \
+    RDK_CATCH({})                                                                                             \
+  }                                                                                                           \
+  RDK_EXPORT void CSharp_##NAME##_setitem(void *h, KIN k, VIN x) {                                            \
+    RDK_TRY obj<M>(h)[k] = VTO(x);                                                                            \
+    RDK_CATCH()                                                                                               \
+  }                                                                                                           \
+  RDK_EXPORT void CSharp_##NAME##_Add(void *h, KIN k, VIN x) {                                                \
+    RDK_TRY if (!obj<M>(h).emplace(k, VTO(x)).second) throw std::out_of_range("Key already exists");          \
+    RDK_CATCH()                                                                                               \
   }
 
-#define KRET same
-MAP(Int_Int_Map, IntIntMap, int, int, int, same, same, int)
-MAP(Int_Int_Vect_List_Map, IntIntVectListMap, int, int, void *, listIn, listHandle, void *)
-#undef KRET
-#define KRET rdkfuncs::managedString
-MAP(StringMolMap, StringMolMap, const char *, char *, void *, molIn, molHandle, void *)
-MAP(String_String_Map, StringStringMap, const char *, char *, const char *, std::string, rdkfuncs::managedString, char *)
-#undef KRET
+using rdkfuncs::managedString;
+MAP(Int_Int_Map, IntIntMap, int, int, same, int, same, int, same)
+MAP(Int_Int_Vect_List_Map, IntIntVectListMap, int, int, same, void *, listIn, void *, listHandle)
+MAP(StringMolMap, StringMolMap, const char *, char *, managedString, void *, molIn, void *, molHandle)
+MAP(String_String_Map, StringStringMap, const char *, char *, managedString, const char *, std::string, char *,
+    managedString)
 
 RDK_EXPORT void *CSharp_new_Int_Vect_List() { return new IntVectList(); }
 RDK_EXPORT void CSharp_delete_Int_Vect_List(void *h) { delete static_cast<IntVectList *>(h); }

@@ -21,18 +21,18 @@ RDK_EXPORT void *CSharp_new_istream(const char *text) {
   RDK_CATCH(nullptr)
 }
 
-#define NEW_PDB(N, PARAMS, ARGS)                          \
-  RDK_EXPORT void *CSharp_new_PDBMolSupplier__SWIG_##N PARAMS { \
-    RDK_TRY return new PDBSupplier ARGS;                  \
-    RDK_CATCH(nullptr)                                    \
+#define NEW_PDB(N, PARAMS, ARGS)                                        \
+  RDK_EXPORT void *CSharp_new_PDBMolSupplier__SWIG_##N PARAMS {         \
+    RDK_TRY return static_cast<PDBMolSupplier *>(new PDBSupplier ARGS); \
+    RDK_CATCH(nullptr)                                                  \
   }
-#define IN &obj<std::istream>(i)
+#define STREAM &obj<std::istream>(i)
 
-NEW_PDB(0, (void *i, unsigned int o, unsigned int s, unsigned int r, unsigned int f), (IN, o, s, r, f))
-NEW_PDB(1, (void *i, unsigned int o, unsigned int s, unsigned int r), (IN, o, s, r))
-NEW_PDB(2, (void *i, unsigned int o, unsigned int s), (IN, o, s))
-NEW_PDB(3, (void *i, unsigned int o), (IN, o))
-NEW_PDB(4, (void *i), (IN))
+NEW_PDB(0, (void *i, unsigned int o, unsigned int s, unsigned int r, unsigned int f), (STREAM, o, s, r, f))
+NEW_PDB(1, (void *i, unsigned int o, unsigned int s, unsigned int r), (STREAM, o, s, r))
+NEW_PDB(2, (void *i, unsigned int o, unsigned int s), (STREAM, o, s))
+NEW_PDB(3, (void *i, unsigned int o), (STREAM, o))
+NEW_PDB(4, (void *i), (STREAM))
 NEW_PDB(5, (const char *n, unsigned int s, unsigned int r, unsigned int f), (std::string(n), s, r, f))
 NEW_PDB(6, (const char *n, unsigned int s, unsigned int r), (std::string(n), s, r))
 NEW_PDB(7, (const char *n, unsigned int s), (std::string(n), s))
