@@ -120,7 +120,8 @@ namespace GraphMolWrap.Tests
             Assert.Throws<ArgumentOutOfRangeException>(() => v.getVal(10));
             Assert.Throws<ArgumentOutOfRangeException>(() => v.setVal(10, 1));
             Assert.Throws<ArgumentOutOfRangeException>(() => nonzero.get(2));
-            Assert.Throws<ApplicationException>(() => new SparseIntVectu32("not a pickle"));
+            Assert.Throws<ApplicationException>(() => new SparseIntVectu32("QUJD"));
+            Assert.Throws<ApplicationException>(() => new SparseIntVectu32("abc"));
         }
 
         [Fact]

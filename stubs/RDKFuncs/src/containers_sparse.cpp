@@ -11,7 +11,11 @@ using rdkfuncs::obj;
 typedef SparseIntVect<std::uint32_t> SIV;
 typedef std::vector<std::pair<std::uint32_t, int>> UIntPairVect;
 
+// RDKit's Base64Decode writes out of bounds on text whose length is not a positive multiple of 4.
 static std::string fromBase64(const std::string &text) {
+  if (text.empty() || text.size() % 4 ||
+      text.find_first_not_of("ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789+/=") != std::string::npos)
+    throw std::invalid_argument("Not a base64 pickle: " + text);
   unsigned int n = 0;
   std::unique_ptr<char[]> bytes(Base64Decode(text.c_str(), &n));
   return std::string(bytes.get(), n);
