@@ -43,6 +43,12 @@ public class AtomMonomerInfo : IDisposable {
     return ret;
   }
 
+  public string getName() {
+    string ret = RDKFuncsPINVOKE.AtomMonomerInfo_getName(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -33,6 +33,38 @@ public class AtomicParams : IDisposable {
     }
   }
 
+  public double r1 {
+    get {
+      double ret = RDKFuncsPINVOKE.AtomicParams_r1_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public double theta0 {
+    get {
+      double ret = RDKFuncsPINVOKE.AtomicParams_theta0_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public double x1 {
+    get {
+      double ret = RDKFuncsPINVOKE.AtomicParams_x1_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public double D1 {
+    get {
+      double ret = RDKFuncsPINVOKE.AtomicParams_D1_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
 }
 
 }

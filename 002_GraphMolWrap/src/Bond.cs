@@ -84,6 +84,12 @@ public class Bond : RDProps {
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
   }
 
+  public Bond.BondType getBondType() {
+    Bond.BondType ret = (Bond.BondType)RDKFuncsPINVOKE.Bond_getBondType(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public enum BondType {
     UNSPECIFIED = 0,
     SINGLE,

@@ -33,6 +33,18 @@ public class Dict : IDisposable {
     }
   }
 
+  public uint size() {
+    uint ret = RDKFuncsPINVOKE.Dict_size(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public string get(string key) {
+    string ret = RDKFuncsPINVOKE.Dict_get(swigCPtr, key);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -1808,6 +1808,30 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_new_SmilesParseException__SWIG_0")]
   public static extern IntPtr new_SmilesParseException__SWIG_0(string jarg1);
 
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Bond_getBondType")]
+  public static extern int Bond_getBondType(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_AtomMonomerInfo_getName")]
+  public static extern string AtomMonomerInfo_getName(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Dict_size")]
+  public static extern uint Dict_size(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Dict_get")]
+  public static extern string Dict_get(HandleRef jarg1, string jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_AtomicParams_r1_get")]
+  public static extern double AtomicParams_r1_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_AtomicParams_theta0_get")]
+  public static extern double AtomicParams_theta0_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_AtomicParams_x1_get")]
+  public static extern double AtomicParams_x1_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_AtomicParams_D1_get")]
+  public static extern double AtomicParams_D1_get(HandleRef jarg1);
+
   // ---- end of Atom.cs, RDProps.cs, RDKFuncs.cs and the small classes
 
   // ---- containers, PDBMolSupplier.cs and MolWriter.cs
