@@ -45,10 +45,11 @@ namespace GraphMolWrap.Tests
             types.Sort();
             Assert.Equal(new[] { Bond.BondType.SINGLE, Bond.BondType.AROMATIC, Bond.BondType.AROMATIC }, types.ToArray());
             Assert.Equal(9u, ring.getOwningMol().getNumAtoms());
-            Assert.Equal(1u, At(Mols.Read("C[CH2]"), 1).getNumRadicalElectrons());
-            Assert.Equal(Atom.HybridizationType.SP3D, At(Mols.Read("FP(F)(F)(F)F"), 1).getHybridization());
-            Assert.Equal(Atom.HybridizationType.SP3D2, At(Mols.Read("FS(F)(F)(F)(F)F"), 1).getHybridization());
-            GC.KeepAlive(mol);
+            ROMol radical = Mols.Read("C[CH2]"), pf5 = Mols.Read("FP(F)(F)(F)F"), sf6 = Mols.Read("FS(F)(F)(F)(F)F");
+            Assert.Equal(1u, At(radical, 1).getNumRadicalElectrons());
+            Assert.Equal(Atom.HybridizationType.SP3D, At(pf5, 1).getHybridization());
+            Assert.Equal(Atom.HybridizationType.SP3D2, At(sf6, 1).getHybridization());
+            GC.KeepAlive(new[] { mol, radical, pf5, sf6 });
         }
 
         [Fact]
