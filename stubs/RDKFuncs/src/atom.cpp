@@ -70,12 +70,7 @@ VOID_FN(Atom_setMonomerInfo, (void *h, void *i),
         sp<Atom>(h).setMonomerInfo(i ? rdkfuncs::obj<AtomMonomerInfo>(i).copy() : nullptr))
 VOID_FN(Atom_setAtomMapNum__SWIG_0, (void *h, int n, unsigned int s), sp<Atom>(h).setAtomMapNum(n, s))
 VOID_FN(Atom_setAtomMapNum__SWIG_1, (void *h, int n), sp<Atom>(h).setAtomMapNum(n))
-RDK_EXPORT char *CSharp_Atom_getProp(void *h, const char *key) {
-  RDK_TRY std::string value;
-  sp<Atom>(h).getProp(str(key), value);
-  return rdkfuncs::managedString(value);
-  RDK_CATCH(nullptr)
-}
+RET_FN(char *, Atom_getProp, (void *h, const char *k), rdkfuncs::valueText(sp<Atom>(h).getDict(), k))
 // markConjAtomBonds is RDKit's step of MolOps::setConjugation for one atom; the whole step is run.
 VOID_FN(Atom_markConjAtomBonds, (void *h), MolOps::setConjugation(sp<Atom>(h).getOwningMol()))
 RDK_EXPORT int CSharp_Atom_numBondsPlusLonePairs(void *h) {

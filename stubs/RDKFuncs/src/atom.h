@@ -17,6 +17,12 @@ inline std::string str(const char *s) {
   if (!s) throw NullHandle("Attempt to use a null string");
   return s;
 }
+// A value of a dictionary as text; a missing key throws RDKit's KeyErrorException.
+inline char *valueText(const RDKit::Dict &d, const char *key) {
+  std::string value;
+  d.getVal(str(key), value);
+  return managedString(value);
+}
 template <class T>
 T *ptrOrNull(void *h) {
   return h ? &sp<T>(h) : nullptr;

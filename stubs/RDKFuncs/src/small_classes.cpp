@@ -121,12 +121,7 @@ PARAM(x1)
 PARAM(D1)
 
 RET_FN(unsigned int, Dict_size, (void *h), obj<Dict>(h).getData().size())
-RDK_EXPORT char *CSharp_Dict_get(void *h, CS key) {
-  RDK_TRY std::string value;
-  obj<Dict>(h).getVal(str(key), value);
-  return managedString(value);
-  RDK_CATCH(nullptr)
-}
+RET_FN(char *, Dict_get, (void *h, CS k), rdkfuncs::valueText(obj<Dict>(h), k))
 
 #define EXCEPTION(T)                                                  \
   DELETE(T, T)                                                        \
