@@ -514,10 +514,9 @@ public class Atom : RDProps {
     SP = 2,
     SP2 = 3,
     SP3 = 4,
-    SP2D = 5,
-    SP3D = 6,
-    SP3D2 = 7,
-    OTHER = 8
+    SP3D = 5,
+    SP3D2 = 6,
+    OTHER = 7
   }
 
 }
