@@ -33,6 +33,25 @@ public class AromaticAtomIterator : IDisposable {
     }
   }
 
+  public Atom getAtom() {
+    IntPtr cPtr = RDKFuncsPINVOKE.AromaticAtomIterator_getAtom(swigCPtr);
+    Atom ret = (cPtr == IntPtr.Zero) ? null : new Atom(cPtr, true);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool eq(AromaticAtomIterator other) {
+    bool ret = RDKFuncsPINVOKE.AromaticAtomIterator_eq(swigCPtr, AromaticAtomIterator.getCPtr(other));
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public AromaticAtomIterator next() {
+    AromaticAtomIterator ret = new AromaticAtomIterator(RDKFuncsPINVOKE.AromaticAtomIterator_next(swigCPtr), false);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -33,6 +33,25 @@ public class BondIterator : IDisposable {
     }
   }
 
+  public Bond getBond() {
+    IntPtr cPtr = RDKFuncsPINVOKE.BondIterator_getBond(swigCPtr);
+    Bond ret = (cPtr == IntPtr.Zero) ? null : new Bond(cPtr, true);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool eq(BondIterator other) {
+    bool ret = RDKFuncsPINVOKE.BondIterator_eq(swigCPtr, BondIterator.getCPtr(other));
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public BondIterator next() {
+    BondIterator ret = new BondIterator(RDKFuncsPINVOKE.BondIterator_next(swigCPtr), false);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -33,6 +33,22 @@ public class Conformer : IDisposable {
     }
   }
 
+  public Conformer(Conformer other) : this(RDKFuncsPINVOKE.new_Conformer(Conformer.getCPtr(other)), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public int getId() {
+    int ret = RDKFuncsPINVOKE.Conformer_getId(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public uint getNumAtoms() {
+    uint ret = RDKFuncsPINVOKE.Conformer_getNumAtoms(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -33,6 +33,25 @@ public class HeteroatomIterator : IDisposable {
     }
   }
 
+  public Atom getAtom() {
+    IntPtr cPtr = RDKFuncsPINVOKE.HeteroatomIterator_getAtom(swigCPtr);
+    Atom ret = (cPtr == IntPtr.Zero) ? null : new Atom(cPtr, true);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public bool eq(HeteroatomIterator other) {
+    bool ret = RDKFuncsPINVOKE.HeteroatomIterator_eq(swigCPtr, HeteroatomIterator.getCPtr(other));
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public HeteroatomIterator next() {
+    HeteroatomIterator ret = new HeteroatomIterator(RDKFuncsPINVOKE.HeteroatomIterator_next(swigCPtr), false);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

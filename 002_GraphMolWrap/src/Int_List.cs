@@ -33,6 +33,18 @@ public class Int_List : IDisposable {
     }
   }
 
+  public uint size() {
+    uint ret = RDKFuncsPINVOKE.Int_List_size(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int get(int i) {
+    int ret = RDKFuncsPINVOKE.Int_List_get(swigCPtr, i);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -33,6 +33,15 @@ public class Int_Point2D_Map : IDisposable {
     }
   }
 
+  public Int_Point2D_Map() : this(RDKFuncsPINVOKE.new_Int_Point2D_Map(), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void add(int key, double x, double y) {
+    RDKFuncsPINVOKE.Int_Point2D_Map_add(swigCPtr, key, x, y);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

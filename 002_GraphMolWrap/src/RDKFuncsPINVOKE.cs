@@ -1273,6 +1273,63 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_new_ROMol__SWIG_4")]
   public static extern IntPtr new_ROMol__SWIG_4(string jarg1);
 
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_Conformer")]
+  public static extern IntPtr new_Conformer(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Conformer_getId")]
+  public static extern int Conformer_getId(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Conformer_getNumAtoms")]
+  public static extern uint Conformer_getNumAtoms(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Int_List_size")]
+  public static extern uint Int_List_size(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Int_List_get")]
+  public static extern int Int_List_get(HandleRef jarg1, int jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_RingInfo_numRings")]
+  public static extern uint RingInfo_numRings(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_RingInfo_atomRings")]
+  public static extern IntPtr RingInfo_atomRings(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_Int_Point2D_Map")]
+  public static extern IntPtr new_Int_Point2D_Map();
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Int_Point2D_Map_add")]
+  public static extern void Int_Point2D_Map_add(HandleRef jarg1, int jarg2, double jarg3, double jarg4);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_Transform3D")]
+  public static extern IntPtr new_Transform3D();
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_AromaticAtomIterator_getAtom")]
+  public static extern IntPtr AromaticAtomIterator_getAtom(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_AromaticAtomIterator_eq")]
+  public static extern bool AromaticAtomIterator_eq(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_AromaticAtomIterator_next")]
+  public static extern IntPtr AromaticAtomIterator_next(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_HeteroatomIterator_getAtom")]
+  public static extern IntPtr HeteroatomIterator_getAtom(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_HeteroatomIterator_eq")]
+  public static extern bool HeteroatomIterator_eq(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_HeteroatomIterator_next")]
+  public static extern IntPtr HeteroatomIterator_next(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_BondIterator_getBond")]
+  public static extern IntPtr BondIterator_getBond(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_BondIterator_eq")]
+  public static extern bool BondIterator_eq(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_BondIterator_next")]
+  public static extern IntPtr BondIterator_next(HandleRef jarg1);
+
   // ---- end of ROMol.cs
 
   // ---- Atom.cs, RDProps.cs, RDKFuncs.cs and the small classes

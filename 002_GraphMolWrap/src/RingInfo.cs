@@ -33,6 +33,19 @@ public class RingInfo : IDisposable {
     }
   }
 
+  public uint numRings() {
+    uint ret = RDKFuncsPINVOKE.RingInfo_numRings(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public Int_Vect_Vect atomRings() {
+    IntPtr cPtr = RDKFuncsPINVOKE.RingInfo_atomRings(swigCPtr);
+    Int_Vect_Vect ret = (cPtr == IntPtr.Zero) ? null : new Int_Vect_Vect(cPtr, true);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

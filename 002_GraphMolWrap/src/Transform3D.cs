@@ -33,6 +33,10 @@ public class Transform3D : IDisposable {
     }
   }
 
+  public Transform3D() : this(RDKFuncsPINVOKE.new_Transform3D(), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

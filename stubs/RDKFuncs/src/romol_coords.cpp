@@ -136,8 +136,11 @@ OVERLOAD(void, canonicalizeMol__SWIG_2, canon, (void *h), h)
 
 // Gasteiger charges of the molecule given, as atom properties or, given a vector, into it.
 static void charges(void *, void *mol, void *out, int nIter = 12, bool throwOnParamFailure = false) {
-  RDK_TRY if (out) computeGasteigerCharges(sp<ROMol>(mol), obj<std::vector<double>>(out), nIter, throwOnParamFailure);
-  else computeGasteigerCharges(sp<ROMol>(mol), nIter, throwOnParamFailure);
+  RDK_TRY ROMol &m = sp<ROMol>(mol);
+  if (!out) return computeGasteigerCharges(m, nIter, throwOnParamFailure);
+  auto &c = obj<std::vector<double>>(out);
+  c.resize(m.getNumAtoms());
+  computeGasteigerCharges(m, c, nIter, throwOnParamFailure);
   RDK_CATCH()
 }
 OVERLOAD(void, computeGasteigerCharges__SWIG_0, charges, (void *h, void *m, int n, unsigned int t), h, m, nullptr, n, t)
