@@ -106,13 +106,14 @@ OVERLOAD(void, alignMolConformers__SWIG_3, alignConfs, (void *h, void *m, void *
 OVERLOAD(void, alignMolConformers__SWIG_4, alignConfs, (void *h, void *m, void *a), h, m, a)
 OVERLOAD(void, alignMolConformers__SWIG_5, alignConfs, (void *h, void *m), h, m)
 
-// Open3DAlign with MMFF94 atom types; the result pairs the RMSD with the score. accuracy goes in as O3A's options.
+// Open3DAlign with MMFF94 atom types; the result pairs the RMSD with the score. accuracy is O3A's accuracy option (0 to 3).
 static void *o3a(void *h, void *ref, int prbCid = -1, int refCid = -1, bool reflect = false, unsigned int maxIters = 50,
                  unsigned int accuracy = 0) {
   RDK_TRY ROMol &prb = sp<ROMol>(h), &r = sp<ROMol>(ref);
   MMFF::MMFFMolProperties prbProps(prb), refProps(r);
   if (!prbProps.isValid() || !refProps.isValid()) throw ValueErrorException("No MMFF94 parameters for the molecules");
-  MolAlign::O3A a(prb, r, &prbProps, &refProps, MolAlign::O3A::MMFF94, prbCid, refCid, reflect, maxIters, accuracy);
+  MolAlign::O3A a(prb, r, &prbProps, &refProps, MolAlign::O3A::MMFF94, prbCid, refCid, reflect, maxIters,
+                    accuracy & MolAlign::O3_ACCURACY_MASK);
   double rmsd = a.align();
   return new std::pair<double, double>(rmsd, a.score());
   RDK_CATCH(nullptr)
