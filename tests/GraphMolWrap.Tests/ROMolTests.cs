@@ -58,7 +58,11 @@ namespace GraphMolWrap.Tests
         public void IteratesOverBondsAromaticAtomsAndHeteroatoms()
         {
             ROMol m = Mols.Read("c1ccncc1CO");
-            int bonds = 0;
+            int atoms = 0, bonds = 0, nitrogens = 0;
+            for (AtomIterator it = m.beginAtoms(); it.ne(m.endAtoms()); it.next()) atoms++;
+            Assert.Equal(8, atoms);
+            for (QueryAtomIterator it = m.beginQueryAtoms(new QueryAtom(7)); it.ne(m.endQueryAtoms()); it.next()) nitrogens++;
+            Assert.Equal(1, nitrogens);
             for (BondIterator it = m.beginBonds(); !it.eq(m.endBonds()); it.next()) { Assert.NotNull(it.getBond()); bonds++; }
             Assert.Equal(8, bonds);
             var aromatic = new System.Collections.Generic.List<uint>();
@@ -69,7 +73,7 @@ namespace GraphMolWrap.Tests
             Assert.Equal(new uint[] { 2, 1 }, heteros);
             Assert.Throws<ArgumentOutOfRangeException>(() => m.endBonds().getBond());
             Assert.Throws<ArgumentOutOfRangeException>(() => m.endHeteros().next());
-            // Query atoms and matching atoms need a query atom and a predicate: without them they refuse.
+            // Matching atoms need a predicate, which C# cannot make: without one they refuse.
             Assert.Throws<ArgumentNullException>(() => m.beginQueryAtoms(null));
             Assert.Throws<ArgumentNullException>(() => m.beginMatchingAtoms((SWIGTYPE_p_f_p_RDKit__Atom__bool)null));
             Assert.Throws<ArgumentNullException>(() => m.beginMatchingAtoms((SWIGTYPE_p_f_p_q_const__RDKit__Atom__bool)null));
