@@ -33,6 +33,22 @@ public class AdjustQueryParameters : IDisposable {
     }
   }
 
+  public AdjustQueryParameters() : this(RDKFuncsPINVOKE.new_AdjustQueryParameters(), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool adjustDegree {
+    set {
+      RDKFuncsPINVOKE.AdjustQueryParameters_adjustDegree_set(swigCPtr, value);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    }
+    get {
+      bool ret = RDKFuncsPINVOKE.AdjustQueryParameters_adjustDegree_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
 }
 
 }

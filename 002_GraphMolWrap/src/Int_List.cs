@@ -33,6 +33,12 @@ public class Int_List : IDisposable {
     }
   }
 
+  public uint size() {
+    uint ret = RDKFuncsPINVOKE.Int_List_size(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -2878,6 +2878,48 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_symmetrizeSSSR__SWIG_1")]
   public static extern int symmetrizeSSSR__SWIG_1(HandleRef jarg1);
 
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_AdjustQueryParameters")]
+  public static extern IntPtr new_AdjustQueryParameters();
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_AdjustQueryParameters_adjustDegree_set")]
+  public static extern void AdjustQueryParameters_adjustDegree_set(HandleRef jarg1, bool jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_AdjustQueryParameters_adjustDegree_get")]
+  public static extern bool AdjustQueryParameters_adjustDegree_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_SparseIntVect32_getLength")]
+  public static extern int SparseIntVect32_getLength(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_SparseIntVect32_getTotalVal")]
+  public static extern int SparseIntVect32_getTotalVal(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_SparseIntVect32_getVal")]
+  public static extern int SparseIntVect32_getVal(HandleRef jarg1, int jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_SparseIntVect64_getLength")]
+  public static extern long SparseIntVect64_getLength(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_SparseIntVect64_getTotalVal")]
+  public static extern int SparseIntVect64_getTotalVal(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_SparseIntVect64_getVal")]
+  public static extern int SparseIntVect64_getVal(HandleRef jarg1, long jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_UInt_Vect")]
+  public static extern IntPtr new_UInt_Vect();
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_UInt_Vect_add")]
+  public static extern void UInt_Vect_add(HandleRef jarg1, uint jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_UInt")]
+  public static extern IntPtr new_UInt();
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_UInt_get")]
+  public static extern uint UInt_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Int_List_size")]
+  public static extern uint Int_List_size(HandleRef jarg1);
+
   // ---- end of RDKFuncs.2.cs to RDKFuncs.5.cs, QueryAtom.cs, QueryBond.cs
 
   // ---- RDKFuncs.6.cs to RDKFuncs.8.cs, ChemicalReaction.cs

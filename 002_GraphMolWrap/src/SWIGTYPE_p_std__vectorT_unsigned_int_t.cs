@@ -10,12 +10,17 @@ public class SWIGTYPE_p_std__vectorT_unsigned_int_t {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  protected SWIGTYPE_p_std__vectorT_unsigned_int_t() {
-    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  public SWIGTYPE_p_std__vectorT_unsigned_int_t() : this(RDKFuncsPINVOKE.new_UInt_Vect(), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
   }
 
   internal static HandleRef getCPtr(SWIGTYPE_p_std__vectorT_unsigned_int_t obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public void add(uint x) {
+    RDKFuncsPINVOKE.UInt_Vect_add(swigCPtr, x);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
   }
 }
 

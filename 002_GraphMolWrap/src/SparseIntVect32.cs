@@ -33,6 +33,24 @@ public class SparseIntVect32 : IDisposable {
     }
   }
 
+  public int getLength() {
+    int ret = RDKFuncsPINVOKE.SparseIntVect32_getLength(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int getTotalVal() {
+    int ret = RDKFuncsPINVOKE.SparseIntVect32_getTotalVal(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int getVal(int idx) {
+    int ret = RDKFuncsPINVOKE.SparseIntVect32_getVal(swigCPtr, idx);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

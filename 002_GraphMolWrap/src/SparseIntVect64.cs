@@ -33,6 +33,24 @@ public class SparseIntVect64 : IDisposable {
     }
   }
 
+  public long getLength() {
+    long ret = RDKFuncsPINVOKE.SparseIntVect64_getLength(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int getTotalVal() {
+    int ret = RDKFuncsPINVOKE.SparseIntVect64_getTotalVal(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public int getVal(long idx) {
+    int ret = RDKFuncsPINVOKE.SparseIntVect64_getVal(swigCPtr, idx);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }
