@@ -1,9 +1,10 @@
 // Entry points of RDKFuncs.4.cs and RDKFuncs.5.cs: sanitizing, hydrogens, rings, graph measures and fragments.
-#include "common.h"
+#include "molops.h"
 #include <GraphMol/MolOps.h>
 #include <GraphMol/atomic_data.h>
 #include <cmath>
 #include <list>
+#include <set>
 
 using namespace RDKit;
 using rdkfuncs::obj;
@@ -15,17 +16,6 @@ typedef std::vector<std::vector<int>> IntVectVect;
 #define RW sp<RWMol>(m)
 #define RO sp<ROMol>(m)
 #define OPT(T, h) static_cast<T *>(h)
-// One entry point of an overload family: NAME__SWIG_N PARAMS { return CALL; }
-#define ENTRY(RET, NAME, PARAMS, CALL, FAIL) \
-  RDK_EXPORT RET CSharp_##NAME PARAMS {      \
-    RDK_TRY return CALL;                     \
-    RDK_CATCH(FAIL)                          \
-  }
-#define VOID_ENTRY(NAME, PARAMS, CALL) \
-  RDK_EXPORT void CSharp_##NAME PARAMS { \
-    RDK_TRY CALL;                        \
-    RDK_CATCH()                          \
-  }
 
 // sanitizeMol, writing the step that failed where the caller hands in a place for it.
 static void sanitize(void *m, void *failed, unsigned int ops) {
@@ -163,15 +153,13 @@ static double balabanJ(void *m, bool useBO, bool force, void *path, bool cache) 
   double res;
   if (path) {
     const auto &bonds = obj<std::vector<int>>(path);
-    std::vector<int> atoms;
+    std::set<int> seen;
     BondVect bs;
     for (int b : bonds) {
-      const Bond *bond = mol.getBondWithIdx(b);
-      bs.push_back(bond);
-      for (int a : {int(bond->getBeginAtomIdx()), int(bond->getEndAtomIdx())})
-        if (std::find(atoms.begin(), atoms.end(), a) == atoms.end()) atoms.push_back(a);
+      bs.push_back(mol.getBondWithIdx(b));
+      seen.insert({int(bs.back()->getBeginAtomIdx()), int(bs.back()->getEndAtomIdx())});
     }
-    std::sort(atoms.begin(), atoms.end());
+    std::vector<int> atoms(seen.begin(), seen.end());
     std::unique_ptr<double[]> d(MolOps::getDistanceMat(mol, atoms, bs, useBO));
     res = balabanJ(d.get(), bonds.size(), atoms.size(), &mol, &atoms);
   } else {

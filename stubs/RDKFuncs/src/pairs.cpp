@@ -1,5 +1,5 @@
 // Entry points of RDKFuncs.2.cs and RDKFuncs.3.cs: atom-pair and topological-torsion fingerprints and codes.
-#include "common.h"
+#include "molops.h"
 #include <GraphMol/Fingerprints/AtomPairs.h>
 
 using namespace RDKit;
@@ -10,11 +10,6 @@ typedef std::vector<std::uint32_t> UIntVect;
 typedef SparseIntVect<std::int32_t> SIV32;
 typedef SparseIntVect<std::int64_t> SIV64;
 
-#define ENTRY(RET, NAME, PARAMS, CALL, FAIL) \
-  RDK_EXPORT RET CSharp_##NAME PARAMS {      \
-    RDK_TRY return CALL;                     \
-    RDK_CATCH(FAIL)                          \
-  }
 #define CONST(TYPE, NAME, VALUE) \
   RDK_EXPORT TYPE CSharp_##NAME##_get() { return VALUE; }
 CONST(int, ci_SPARSEINTVECT_VERSION, ci_SPARSEINTVECT_VERSION)
@@ -38,9 +33,12 @@ ENTRY(unsigned int, getAtomCode__SWIG_2, (void *a), getAtomCode(A(a)), 0)
 ENTRY(unsigned int, getAtomPairCode__SWIG_0, (unsigned int i, unsigned int j, unsigned int d, unsigned int c),
       getAtomPairCode(i, j, d, c), 0)
 ENTRY(unsigned int, getAtomPairCode__SWIG_1, (unsigned int i, unsigned int j, unsigned int d), getAtomPairCode(i, j, d), 0)
-ENTRY(unsigned long long, getTopologicalTorsionCode__SWIG_0, (void *v, unsigned int c),
-      getTopologicalTorsionCode(obj<UIntVect>(v), c), 0)
-ENTRY(unsigned long long, getTopologicalTorsionCode__SWIG_1, (void *v), getTopologicalTorsionCode(obj<UIntVect>(v)), 0)
+static const UIntVect &codes(void *h) {
+  if (obj<UIntVect>(h).empty()) throw std::invalid_argument("no atom codes");
+  return obj<UIntVect>(h);
+}
+ENTRY(unsigned long long, getTopologicalTorsionCode__SWIG_0, (void *v, unsigned int c), getTopologicalTorsionCode(codes(v), c), 0)
+ENTRY(unsigned long long, getTopologicalTorsionCode__SWIG_1, (void *v), getTopologicalTorsionCode(codes(v)), 0)
 
 // The fingerprints: the molecule, then the arguments that each overload keeps; atom lists may be null.
 #define M sp<ROMol>(m)

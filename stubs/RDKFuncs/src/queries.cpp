@@ -1,6 +1,6 @@
 // Entry points of QueryAtom.cs, QueryBond.cs and RDKFuncs.3.cs/RDKFuncs.4.cs: query atoms and bonds, and queries.
 // A query handle points at the query itself and never owns it; setQuery and expandQuery hand RDKit a copy.
-#include "common.h"
+#include "molops.h"
 #include <GraphMol/QueryAtom.h>
 #include <GraphMol/QueryBond.h>
 #include <GraphMol/QueryOps.h>
@@ -10,16 +10,6 @@ using rdkfuncs::obj;
 using rdkfuncs::share;
 using rdkfuncs::sp;
 
-#define ENTRY(RET, NAME, PARAMS, CALL, FAIL) \
-  RDK_EXPORT RET CSharp_##NAME PARAMS {      \
-    RDK_TRY return CALL;                     \
-    RDK_CATCH(FAIL)                          \
-  }
-#define VOID_ENTRY(NAME, PARAMS, CALL) \
-  RDK_EXPORT void CSharp_##NAME PARAMS { \
-    RDK_TRY CALL;                        \
-    RDK_CATCH()                          \
-  }
 
 // The members that QueryAtom and QueryBond share; Q is the class, B its base, QT its query type.
 #define QUERY_CLASS(Q, B, QT)                                                                                       \

@@ -1,5 +1,5 @@
 // Entry points of RDKFuncs.3.cs and RDKFuncs.4.cs: writing SMILES and SMARTS, and the canonical traversal.
-#include "common.h"
+#include "molops.h"
 #include <GraphMol/Canon.h>
 #include <GraphMol/QueryAtom.h>
 #include <GraphMol/QueryBond.h>
@@ -66,10 +66,7 @@ FRAG(7, (void *m, void *a, void *b, void *x), (sp<ROMol>(m), obj<IntVect>(a), V(
 FRAG(8, (void *m, void *a, void *b), (sp<ROMol>(m), obj<IntVect>(a), V(b)))
 FRAG(9, (void *m, void *a), (sp<ROMol>(m), obj<IntVect>(a)))
 
-RDK_EXPORT unsigned int CSharp_inOrganicSubset(int n) {
-  RDK_TRY return SmilesWrite::inOrganicSubset(n);
-  RDK_CATCH(0)
-}
+ENTRY(unsigned int, inOrganicSubset, (int n), SmilesWrite::inOrganicSubset(n), 0)
 
 #define CANON(N, PARAMS, ARGS)                              \
   RDK_EXPORT void CSharp_canonicalizeFragment__SWIG_##N PARAMS { \
