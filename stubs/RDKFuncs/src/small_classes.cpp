@@ -129,12 +129,3 @@ RET_FN(char *, Dict_get, (void *h, CS k), rdkfuncs::valueText(obj<Dict>(h), k))
   RET_FN(char *, T##_message, (void *h), managedString(obj<T>(h).what()))
 EXCEPTION(MolSanitizeException)
 EXCEPTION(SmilesParseException)
-
-// Stand-ins for three entry points of QueryAtom.cs, which another area writes; its definitions win at link.
-#define WEAK extern "C" __attribute__((weak, visibility("default")))
-WEAK void *CSharp_new_QueryAtom__SWIG_1(int n) {
-  RDK_TRY return rdkfuncs::share(new QueryAtom(n));
-  RDK_CATCH(nullptr)
-}
-WEAK void *CSharp_QueryAtom_SWIGSmartPtrUpcast(void *h) { return rdkfuncs::upcast<Atom, QueryAtom>(h); }
-WEAK void CSharp_delete_QueryAtom(void *h) { delete static_cast<boost::shared_ptr<QueryAtom> *>(h); }
