@@ -33,6 +33,34 @@ public class ExtraInchiReturnValues : IDisposable {
     }
   }
 
+  public ExtraInchiReturnValues() : this(RDKFuncsPINVOKE.new_ExtraInchiReturnValues(), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public int returnCode {
+    get {
+      int ret = RDKFuncsPINVOKE.ExtraInchiReturnValues_returnCode_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public string messagePtr {
+    get {
+      string ret = RDKFuncsPINVOKE.ExtraInchiReturnValues_messagePtr_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public string auxInfoPtr {
+    get {
+      string ret = RDKFuncsPINVOKE.ExtraInchiReturnValues_auxInfoPtr_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
 }
 
 }

@@ -4756,6 +4756,18 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_tpsaVersion_get")]
   public static extern string tpsaVersion_get();
 
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_ExtraInchiReturnValues")]
+  public static extern IntPtr new_ExtraInchiReturnValues();
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_ExtraInchiReturnValues_returnCode_get")]
+  public static extern int ExtraInchiReturnValues_returnCode_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_ExtraInchiReturnValues_messagePtr_get")]
+  public static extern string ExtraInchiReturnValues_messagePtr_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_ExtraInchiReturnValues_auxInfoPtr_get")]
+  public static extern string ExtraInchiReturnValues_auxInfoPtr_get(HandleRef jarg1);
+
   // ---- end of RDKFuncs.12.cs, RDKFuncs.13.cs, FilterCatalogEntry.cs
 }
 

@@ -99,11 +99,6 @@ static std::vector<double> *doubleVect(void *h) { return static_cast<std::vector
 ATOM_COUNT(calcNumSpiroAtoms)
 ATOM_COUNT(calcNumBridgeheadAtoms)
 
-RDK_EXPORT double CSharp_calcHallKierAlpha__SWIG_0(void *h, void *contribs) {
-  RDK_TRY return calcHallKierAlpha(sp<ROMol>(h), doubleVect(contribs));
-  RDK_CATCH(0)
-}
-MOL_CALL(double, calcHallKierAlpha__SWIG_1, calcHallKierAlpha(m), 0)
 
 #define VSA(NAME)                                                                     \
   RDK_EXPORT void *CSharp_##NAME##__SWIG_0(void *h, void *bins, unsigned int f) {    \
@@ -153,30 +148,32 @@ RDK_EXPORT double CSharp_calcLabuteASA__SWIG_1(void *h, unsigned int i) {
 }
 MOL_CALL(double, calcLabuteASA__SWIG_2, calcLabuteASA(m), 0)
 
-RDK_EXPORT double CSharp_getLabuteAtomContribs__SWIG_0(void *h, void *vi, void *hc, unsigned int i, unsigned int f) {
-  RDK_TRY return getLabuteAtomContribs(sp<ROMol>(h), obj<std::vector<double>>(vi), obj<double>(hc), i, f);
+// The per-atom vectors are sized to the molecule here, as RDKit expects them to be.
+static std::vector<double> &perAtom(const ROMol &mol, void *h) {
+  auto &v = obj<std::vector<double>>(h);
+  v.assign(mol.getNumAtoms(), 0.0);
+  return v;
+}
+#define PER_ATOM(RET, FAIL, NAME, FN, PARAMS, ...)   \
+  RDK_EXPORT RET CSharp_##NAME PARAMS {               \
+    RDK_TRY auto &m = sp<ROMol>(h);                   \
+    return FN(m, perAtom(m, vi), ##__VA_ARGS__);      \
+    RDK_CATCH(FAIL)                                   \
+  }
+#define LABUTE(N, PARAMS, ...) \
+  PER_ATOM(double, 0, getLabuteAtomContribs__SWIG_##N, getLabuteAtomContribs, PARAMS, obj<double>(hc), ##__VA_ARGS__)
+LABUTE(0, (void *h, void *vi, void *hc, unsigned int i, unsigned int f), i, f)
+LABUTE(1, (void *h, void *vi, void *hc, unsigned int i), i)
+LABUTE(2, (void *h, void *vi, void *hc))
+PER_ATOM(double, 0, getTPSAAtomContribs__SWIG_0, getTPSAAtomContribs, (void *h, void *vi, unsigned int f), f)
+PER_ATOM(double, 0, getTPSAAtomContribs__SWIG_1, getTPSAAtomContribs, (void *h, void *vi))
+RDK_EXPORT double CSharp_calcHallKierAlpha__SWIG_0(void *h, void *vi) {
+  RDK_TRY auto &m = sp<ROMol>(h);
+  return calcHallKierAlpha(m, vi ? &perAtom(m, vi) : nullptr);
   RDK_CATCH(0)
 }
-RDK_EXPORT double CSharp_getLabuteAtomContribs__SWIG_1(void *h, void *vi, void *hc, unsigned int i) {
-  RDK_TRY return getLabuteAtomContribs(sp<ROMol>(h), obj<std::vector<double>>(vi), obj<double>(hc), i);
-  RDK_CATCH(0)
-}
-RDK_EXPORT double CSharp_getLabuteAtomContribs__SWIG_2(void *h, void *vi, void *hc) {
-  RDK_TRY return getLabuteAtomContribs(sp<ROMol>(h), obj<std::vector<double>>(vi), obj<double>(hc));
-  RDK_CATCH(0)
-}
-RDK_EXPORT double CSharp_getTPSAAtomContribs__SWIG_0(void *h, void *vi, unsigned int f) {
-  RDK_TRY return getTPSAAtomContribs(sp<ROMol>(h), obj<std::vector<double>>(vi), f);
-  RDK_CATCH(0)
-}
-RDK_EXPORT double CSharp_getTPSAAtomContribs__SWIG_1(void *h, void *vi) {
-  RDK_TRY return getTPSAAtomContribs(sp<ROMol>(h), obj<std::vector<double>>(vi));
-  RDK_CATCH(0)
-}
-RDK_EXPORT void CSharp_hkDeltas(void *h, void *deltas, unsigned int f) {
-  RDK_TRY Descriptors::detail::hkDeltas(sp<ROMol>(h), obj<std::vector<double>>(deltas), f);
-  RDK_CATCH()
-}
+MOL_CALL(double, calcHallKierAlpha__SWIG_1, calcHallKierAlpha(m), 0)
+PER_ATOM(void, , hkDeltas, Descriptors::detail::hkDeltas, (void *h, void *vi, unsigned int f), f)
 RDK_EXPORT void CSharp_registerDescriptors() {
   RDK_TRY registerDescriptors();
   RDK_CATCH()

@@ -1,0 +1,128 @@
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using Xunit;
+
+namespace GraphMolWrap.Tests
+{
+    public static class DescriptorsTestsAccess { internal static uint[] UInts(object v) => DescriptorsTests.UInts(v); }
+    public class DescriptorsTests
+    {
+        const string Aspirin = "CC(=O)Oc1ccccc1C(=O)O";
+
+        // The opaque SWIGTYPE_p_* wrappers have only an internal constructor: wrap native memory in one.
+        static T Opaque<T>(IntPtr p) =>
+            (T)Activator.CreateInstance(typeof(T), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { p, false }, null);
+
+        static IntPtr Handle(object o) =>
+            ((HandleRef)o.GetType().GetField("swigCPtr", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o)).Handle;
+
+        // Reads a native std::vector<unsigned int> (begin and end pointers) behind an opaque wrapper.
+        internal static uint[] UInts(object vect)
+        {
+            IntPtr p = Handle(vect), begin = Marshal.ReadIntPtr(p), end = Marshal.ReadIntPtr(p, IntPtr.Size);
+            var r = new uint[(end.ToInt64() - begin.ToInt64()) / 4];
+            for (int i = 0; i < r.Length; i++) r[i] = (uint)Marshal.ReadInt32(begin, 4 * i);
+            return r;
+        }
+
+        static double Sum(Double_Vect v)
+        {
+            double s = 0;
+            for (int i = 0; i < v.size(); i++) s += v.get(i);
+            return s;
+        }
+
+        [Fact]
+        public void SurfaceAreasAndCrippenValuesComeFromTheMolecule()
+        {
+            ROMol mol = Mols.Read(Aspirin);
+            Assert.Equal(63.6, RDKFuncs.calcTPSA(mol), 2);
+            var tpsa = new Double_Vect();
+            Assert.Equal(63.6, RDKFuncs.getTPSAAtomContribs(mol, tpsa), 2);
+            Assert.Equal(13u, tpsa.size());
+            Assert.Equal(63.6, Sum(tpsa), 2);
+
+            double asa = RDKFuncs.calcLabuteASA(mol);
+            IntPtr h = Marshal.AllocHGlobal(8);
+            try
+            {
+                var labute = new Double_Vect();
+                Assert.Equal(asa, RDKFuncs.getLabuteAtomContribs(mol, labute, Opaque<SWIGTYPE_p_double>(h)), 6);
+                Assert.Equal(asa, Sum(labute) + BitConverter.Int64BitsToDouble(Marshal.ReadInt64(h)), 6);
+            }
+            finally { Marshal.FreeHGlobal(h); }
+            Assert.True(RDKFuncs.calcLabuteASA(mol, false, true) < asa);
+
+            Double_Pair crippen = RDKFuncs.calcCrippenDescriptors(mol);
+            Assert.Equal(1.31, crippen.first, 2);
+            Assert.Equal(RDKFuncs.calcMolLogP(mol), crippen.first, 6);
+            Assert.Equal(RDKFuncs.calcMolMR(mol), crippen.second, 6);
+            Assert.Throws<ArgumentNullException>(() => RDKFuncs.calcTPSA(null));
+        }
+
+        [Fact]
+        public void ConnectivityAndShapeIndicesFollowTheGraph()
+        {
+            ROMol mol = Mols.Read(Aspirin), hexane = Mols.Read("CCCCCC");
+            Assert.Equal(RDKFuncs.calcChi2v(mol), RDKFuncs.calcChiNv(mol, 2), 6);
+            Assert.Equal(RDKFuncs.calcChi3n(mol), RDKFuncs.calcChiNn(mol, 3, true), 6);
+            Assert.Equal(4.8284, RDKFuncs.calcChi0n(hexane), 3);
+            Assert.Equal(2.9142, RDKFuncs.calcChi1v(hexane), 3);
+            Assert.True(RDKFuncs.calcChi4v(mol) > 0 && RDKFuncs.calcChi0v(mol) > RDKFuncs.calcChi1v(mol));
+            Assert.Equal(6.0, RDKFuncs.calcKappa1(hexane), 3);
+            Assert.Equal(5.0, RDKFuncs.calcKappa2(hexane), 3);
+            Assert.Equal(4.0, RDKFuncs.calcKappa3(hexane), 3);
+            Assert.Equal(0.0, RDKFuncs.calcHallKierAlpha(hexane), 6);
+            var contribs = new Double_Vect();
+            Assert.Equal(-1.84, RDKFuncs.calcHallKierAlpha(mol, contribs), 2);
+            Assert.Equal(13u, contribs.size());
+            var deltas = new Double_Vect();
+            RDKFuncs.hkDeltas(hexane, deltas, false);
+            Assert.Equal(6u, deltas.size());
+            Assert.Equal(1.0, deltas.get(0), 6);
+            Assert.Equal(Math.Sqrt(0.5), deltas.get(1), 6);
+        }
+
+        [Fact]
+        public void RingAtomAndStereoCountsAreCounted()
+        {
+            ROMol mol = Mols.Read("C1CC12CCN(C2)c1ccccc1C1CC2CCC1C2");
+            Assert.Equal(1u, RDKFuncs.calcNumAromaticCarbocycles(mol));
+            Assert.Equal(3u, RDKFuncs.calcNumAliphaticCarbocycles(mol));
+            Assert.Equal(1u, RDKFuncs.calcNumAliphaticHeterocycles(mol));
+            Assert.Equal(3u, RDKFuncs.calcNumSaturatedCarbocycles(mol));
+            Assert.Equal(1u, RDKFuncs.calcNumSaturatedHeterocycles(mol));
+            Assert.Equal(1u, RDKFuncs.calcNumSpiroAtoms(mol));
+            Assert.Equal(2u, RDKFuncs.calcNumBridgeheadAtoms(mol));
+            ROMol stereo = Mols.Read("C[C@H](N)C(O)CC");
+            Assert.Equal(2u, RDKFuncs.numAtomStereoCenters(stereo));
+            Assert.Equal(1u, RDKFuncs.numUnspecifiedAtomStereoCenters(stereo));
+        }
+
+        [Fact]
+        public void VsaBinsAndMqnsDescribeTheMolecule()
+        {
+            ROMol mol = Mols.Read(Aspirin);
+            double asa = RDKFuncs.calcLabuteASA(mol);
+            Double_Vect slogp = RDKFuncs.calcSlogP_VSA(mol), smr = RDKFuncs.calcSMR_VSA(mol), peoe = RDKFuncs.calcPEOE_VSA(mol);
+            Assert.Equal(12u, slogp.size());
+            Assert.Equal(10u, smr.size());
+            Assert.Equal(14u, peoe.size());
+            Assert.Equal(Sum(slogp), Sum(smr), 6);
+            Assert.Equal(Sum(slogp), Sum(peoe), 6);
+            var bins = new Double_Vect();
+            bins.add(0.0);
+            Double_Vect two = RDKFuncs.calcSlogP_VSA(mol, bins, true);
+            Assert.Equal(2u, two.size());
+            Assert.Equal(Sum(slogp), Sum(two), 6);
+
+            uint[] mqns = UInts(RDKFuncs.calcMQNs(mol));
+            Assert.Equal(42, mqns.Length);
+            Assert.Equal(9u, mqns[0]);
+            Assert.Equal(13u, mqns[11]);
+            RDKFuncs.registerDescriptors();
+            Assert.Equal("1.0.0", RDKFuncs.MQNVersion);
+        }
+    }
+}
