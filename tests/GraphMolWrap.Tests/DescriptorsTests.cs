@@ -124,5 +124,33 @@ namespace GraphMolWrap.Tests
             RDKFuncs.registerDescriptors();
             Assert.Equal("1.0.0", RDKFuncs.MQNVersion);
         }
+
+        [Fact]
+        public void InchiIsWrittenKeyedAndReadBack()
+        {
+            var rv = new ExtraInchiReturnValues();
+            string inchi = RDKFuncs.MolToInchi(Mols.Read("N[C@@H](C)C(=O)O"), rv);
+            Assert.Equal("InChI=1S/C3H7NO2/c1-2(4)3(5)6/h2H,4H2,1H3,(H,5,6)/t2-/m0/s1", inchi);
+            Assert.Equal(0, rv.returnCode);
+            Assert.StartsWith("AuxInfo=1/", rv.auxInfoPtr);
+            Assert.Equal("QNAYBMKLOCPYGJ-REOHCLBHSA-N", RDKFuncs.InchiToInchiKey(inchi));
+            Assert.Equal("C[C@H](N)C(=O)O", RDKFuncs.InchiToMol(inchi, rv).MolToSmiles());
+
+            Assert.StartsWith("InChI=1/C2H7N/c1-2-3/h2-3H2,1H3/p+1/i1+1/fC2H8N/h3H/q+1", RDKFuncs.MolToInchi(Mols.Read("[13CH3]C[NH3+]"), rv, "-FixedH"));
+            Assert.Equal(1, rv.returnCode);
+            Assert.Contains("Proton", rv.messagePtr);
+            foreach (string smiles in new[] { "C/C=C\\C", "F[C@](Cl)(Br)I", "Oc1ccccc1", "CC[S@@](C)=O" })
+                Assert.Equal(smiles, RDKFuncs.InchiToMol(RDKFuncs.MolToInchi(Mols.Read(smiles), rv), rv, true, true).MolToSmiles());
+        }
+
+        [Fact]
+        public void AnInchiThatDoesNotParseGivesNoMolecule()
+        {
+            var rv = new ExtraInchiReturnValues();
+            Assert.Null(RDKFuncs.InchiToMol("InChI=1S/garbage", rv));
+            Assert.NotEqual(0, rv.returnCode);
+            Assert.Equal("", RDKFuncs.InchiToInchiKey("nonsense"));
+            Assert.Throws<ArgumentNullException>(() => RDKFuncs.MolToInchi(Mols.Read("C"), null));
+        }
     }
 }

@@ -4,15 +4,18 @@ using Xunit;
 namespace GraphMolWrap.Tests {
 public class ScratchTests {
   [Fact] public void Dump() {
-    ROMol mol = Mols.Read("C1CC12CCN(C2)c1ccccc1C1CCCC2CC12");
-    var asp = Mols.Read("CC(=O)Oc1ccccc1C(=O)O");
-    string s = string.Join(",", new uint[]{RDKFuncs.calcNumAromaticCarbocycles(mol),RDKFuncs.calcNumAliphaticCarbocycles(mol),RDKFuncs.calcNumAliphaticHeterocycles(mol),RDKFuncs.calcNumSaturatedCarbocycles(mol),RDKFuncs.calcNumSaturatedHeterocycles(mol),RDKFuncs.calcNumSpiroAtoms(mol),RDKFuncs.calcNumBridgeheadAtoms(mol)});
-    var st = Mols.Read("C[C@H](N)C(O)CC");
-    s += " stereo " + RDKFuncs.numAtomStereoCenters(st) + " " + RDKFuncs.numUnspecifiedAtomStereoCenters(st);
-    s += " mqn " + string.Join(",", DescriptorsTestsAccess.UInts(RDKFuncs.calcMQNs(asp)));
-    s += " hka " + RDKFuncs.calcHallKierAlpha(asp) + " logp " + RDKFuncs.calcMolLogP(asp);
-    try { s += " tpsa " + RDKFuncs.calcTPSA(asp); } catch (Exception e) { s += " tpsaerr " + e.Message; }
-    try { var v = new Double_Vect(); s += " tpsac " + RDKFuncs.getTPSAAtomContribs(asp, v); } catch (Exception e) { s += " tpsacerr " + e.Message; }
+    string s = "";
+    foreach (var smi in new[]{"C[C@@H](C(=O)O)N", "N[C@@H](C)C(=O)O", "[C@@H](N)(C)C(=O)O", "C/C=C/C", "C/C=C\\C", "F[C@](Cl)(Br)I", "c1ccccc1O", "[13CH3]C[NH3+]", "C[S@@](=O)CC"}) {
+      var rv = new ExtraInchiReturnValues();
+      var m = Mols.Read(smi);
+      string inchi = RDKFuncs.MolToInchi(m, rv);
+      var rv2 = new ExtraInchiReturnValues();
+      var back = RDKFuncs.InchiToMol(inchi, rv2);
+      s += "\n" + smi + " -> " + inchi + " rc " + rv.returnCode + " [" + rv.messagePtr + "] key " + RDKFuncs.InchiToInchiKey(inchi) + " back " + (back == null ? "null" : back.MolToSmiles()) + " orig " + m.MolToSmiles() + " rc2 " + rv2.returnCode + rv2.messagePtr;
+    }
+    var rv3 = new ExtraInchiReturnValues();
+    var bad = RDKFuncs.InchiToMol("InChI=1S/garbage", rv3);
+    s += "\nbad " + (bad == null) + " " + rv3.returnCode + " " + rv3.messagePtr + " key[" + RDKFuncs.InchiToInchiKey("nonsense") + "]";
     throw new Exception(s);
   }
 }}

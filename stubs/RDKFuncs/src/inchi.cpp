@@ -43,11 +43,11 @@ static bool oddPermutation(std::vector<int> a, const std::vector<int> &b) {
   return odd;
 }
 
-// An atom's neighbours in RDKit's order for its chirality; -1 stands for an implicit H or lone pair, first.
+// An atom's neighbours in RDKit's order for its chirality; -1 stands for an implicit H or lone pair, last.
 static std::vector<int> stereoNeighbours(const ROMol &mol, const Atom *atom) {
   std::vector<int> n;
-  if (atom->getDegree() < 4) n.push_back(-1);
   for (auto b : mol.atomBonds(atom)) n.push_back(b->getOtherAtomIdx(atom->getIdx()));
+  if (n.size() == 3) n.push_back(-1);
   return n;
 }
 
@@ -75,9 +75,11 @@ static std::string molToInchi(const ROMol &in, ExtraInchiReturnValues &rv, const
     if (tag == Atom::CHI_TETRAHEDRAL_CW || tag == Atom::CHI_TETRAHEDRAL_CCW) {
       auto n = stereoNeighbours(mol, atom);
       if (n.size() != 4) continue;
-      inchi_Stereo0D s{{}, (AT_NUM)atom->getIdx(), INCHI_StereoType_Tetrahedral,
-                       tag == Atom::CHI_TETRAHEDRAL_CW ? INCHI_PARITY_EVEN : INCHI_PARITY_ODD};
-      for (int i = 0; i < 4; ++i) s.neighbor[i] = n[i] < 0 ? atom->getIdx() : n[i];
+      auto l = n;
+      if (l.back() < 0) std::rotate(l.begin(), l.end() - 1, l.end());
+      bool even = (tag == Atom::CHI_TETRAHEDRAL_CW) != oddPermutation(n, l);
+      inchi_Stereo0D s{{}, (AT_NUM)atom->getIdx(), INCHI_StereoType_Tetrahedral, even ? INCHI_PARITY_EVEN : INCHI_PARITY_ODD};
+      for (int i = 0; i < 4; ++i) s.neighbor[i] = l[i] < 0 ? atom->getIdx() : l[i];
       stereo.push_back(s);
     }
   }
@@ -183,7 +185,7 @@ static void *inchiToMol(const char *inchi, void *h, bool sanitize = true, bool r
   if (sanitize) {
     MolOps::sanitizeMol(*mol);
     if (removeHs) MolOps::removeHs(*mol);
-    MolOps::assignStereochemistry(*mol, true, true);
+    MolOps::assignStereochemistry(*mol, false, true);
   }
   return rdkfuncs::share(mol.release());
 }
