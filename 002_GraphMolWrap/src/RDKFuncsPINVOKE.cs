@@ -4768,6 +4768,9 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_ExtraInchiReturnValues_auxInfoPtr_get")]
   public static extern string ExtraInchiReturnValues_auxInfoPtr_get(HandleRef jarg1);
 
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_ExplicitBitVect__SWIG_0")]
+  public static extern IntPtr new_ExplicitBitVect__SWIG_0(uint jarg1);
+
   // ---- end of RDKFuncs.12.cs, RDKFuncs.13.cs, FilterCatalogEntry.cs
 }
 

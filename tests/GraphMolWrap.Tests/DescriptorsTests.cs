@@ -5,7 +5,6 @@ using Xunit;
 
 namespace GraphMolWrap.Tests
 {
-    public static class DescriptorsTestsAccess { internal static uint[] UInts(object v) => DescriptorsTests.UInts(v); }
     public class DescriptorsTests
     {
         const string Aspirin = "CC(=O)Oc1ccccc1C(=O)O";
@@ -18,7 +17,7 @@ namespace GraphMolWrap.Tests
             ((HandleRef)o.GetType().GetField("swigCPtr", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o)).Handle;
 
         // Reads a native std::vector<unsigned int> (begin and end pointers) behind an opaque wrapper.
-        internal static uint[] UInts(object vect)
+        static uint[] UInts(object vect)
         {
             IntPtr p = Handle(vect), begin = Marshal.ReadIntPtr(p), end = Marshal.ReadIntPtr(p, IntPtr.Size);
             var r = new uint[(end.ToInt64() - begin.ToInt64()) / 4];
@@ -151,6 +150,86 @@ namespace GraphMolWrap.Tests
             Assert.NotEqual(0, rv.returnCode);
             Assert.Equal("", RDKFuncs.InchiToInchiKey("nonsense"));
             Assert.Throws<ArgumentNullException>(() => RDKFuncs.MolToInchi(Mols.Read("C"), null));
+        }
+
+        static ExplicitBitVect Avalon(string smiles)
+        {
+            var fp = new ExplicitBitVect(512);
+            RDKFuncs.getAvalonFP(Mols.Read(smiles), fp);
+            return fp;
+        }
+
+        [Fact]
+        public void PickingChoosesDiverseMoleculesByTheirFingerprints()
+        {
+            var fps = new EBV_Vect();
+            foreach (string smiles in new[] { "CCO", "CCCO", "c1ccccc1", "Cc1ccccc1", "C1CCNCC1", "CC1CCNCC1" })
+                fps.add(Avalon(smiles));
+            Int_Vect picks = RDKFuncs.pickUsingFingerprints(fps, 3, 42);
+            Assert.Equal(3u, picks.size());
+            var families = new bool[3];
+            for (int i = 0; i < 3; i++) families[picks.get(i) / 2] = true;
+            Assert.All(families, Assert.True);
+            var first = new Int_Vect();
+            first.add(5);
+            Assert.Equal(5, RDKFuncs.pickUsingFingerprints(fps, 2, 7, first, false).get(0));
+            Assert.Throws<ApplicationException>(() => RDKFuncs.pickUsingFingerprints(fps, 7));
+            first.add(9);
+            Assert.Throws<ArgumentOutOfRangeException>(() => RDKFuncs.pickUsingFingerprints(fps, 3, 1, first));
+        }
+
+        [Fact]
+        public void AvalonFingerprintsComeFromTheStructure()
+        {
+            var fps = new EBV_Vect();
+            fps.add(Avalon("OCC"));
+            var fromText = new ExplicitBitVect(1);
+            RDKFuncs.getAvalonFP("CCO", true, fromText, 512);
+            fps.add(fromText);
+            fps.add(Avalon("c1ccccc1"));
+            var first = new Int_Vect();
+            first.add(0);
+            Assert.Equal(2, RDKFuncs.pickUsingFingerprints(fps, 2, 1, first).get(1));
+            Assert.Throws<ApplicationException>(() => RDKFuncs.getAvalonFP(Mols.Read("CC"), fromText, 1024, false, false));
+            Assert.Throws<ApplicationException>(() => RDKFuncs.getAvalonFP("C1CC", true, fromText));
+        }
+
+        [Fact]
+        public void StructureCheckKeepsTheLargestFragmentAndLogsIt()
+        {
+            Assert.Equal(0, RDKFuncs.initCheckMol(""));
+            IntPtr errors = Marshal.AllocHGlobal(4);
+            try
+            {
+                var e = Opaque<SWIGTYPE_p_int>(errors);
+                Assert.Equal("CCO", RDKFuncs.checkMol(e, Mols.Read("CCO.[Na+].[Cl-]")).MolToSmiles());
+                Assert.Equal(8, Marshal.ReadInt32(errors));
+                Assert.Equal("c1ccccc1", RDKFuncs.checkMol(e, "c1ccccc1", true).MolToSmiles());
+                Assert.Equal(0, Marshal.ReadInt32(errors));
+                Assert.Null(RDKFuncs.checkMol(e, "C1CC", true));
+                Assert.Equal(1, Marshal.ReadInt32(errors));
+            }
+            finally { Marshal.FreeHGlobal(errors); }
+            StringInt_Pair result = RDKFuncs.checkMolString("c1ccccc1.O", true);
+            Assert.Equal(8, result.second);
+            Assert.Contains("V2000", result.first);
+            Assert.Contains("3 fragments found", RDKFuncs.getCheckMolLog());
+            RDKFuncs.closeCheckMolFiles();
+            Assert.Equal("", RDKFuncs.getCheckMolLog());
+        }
+
+        [Fact]
+        public void CanonicalSmilesAndTwoDimensionalCoordinates()
+        {
+            ROMol mol = Mols.Read("OC(C)c1ccccc1");
+            Assert.Equal("CC(O)c1ccccc1", RDKFuncs.getCanonSmiles(mol));
+            Assert.Equal("CC(O)c1ccccc1", RDKFuncs.getCanonSmiles("c1ccccc1C(O)C", true));
+            Assert.Throws<ApplicationException>(() => RDKFuncs.getCanonSmiles("C1CC", true));
+            Assert.Equal(0u, RDKFuncs.set2DCoords(mol));
+            Assert.Equal(1u, RDKFuncs.set2DCoords(mol, false));
+            string block = RDKFuncs.set2DCoords("CCO", true);
+            Assert.Contains(" 3  2  0", block);
+            Assert.Contains("    1.2990    0.7500    0.0000 C", block);
         }
     }
 }

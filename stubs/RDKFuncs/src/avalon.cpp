@@ -151,7 +151,7 @@ static std::string laidOut(RWMol &mol) {
 }
 STRING(set2DCoords__SWIG_2, (const char *d, U s), laidOut(S))
 RDK_EXPORT unsigned int CSharp_set2DCoords__SWIG_0(void *m, unsigned int clearConfs) {
-  RDK_TRY return RDDepict::compute2DCoords(M, nullptr, clearConfs);
+  RDK_TRY return RDDepict::compute2DCoords(M, nullptr, false, clearConfs);
   RDK_CATCH(0)
 }
 RDK_EXPORT unsigned int CSharp_set2DCoords__SWIG_1(void *m) {
