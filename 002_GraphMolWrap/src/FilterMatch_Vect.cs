@@ -33,6 +33,21 @@ public class FilterMatch_Vect : IDisposable {
     }
   }
 
+  public uint size() {
+    uint ret = RDKFuncsPINVOKE.FilterMatch_Vect_size(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  /// <summary>
+  /// The atom pairs (pattern atom, molecule atom) of the i-th match; the vector lives in this one.
+  /// </summary>
+  public Match_Vect get(int i) {
+    Match_Vect ret = new Match_Vect(RDKFuncsPINVOKE.FilterMatch_Vect_get(swigCPtr, i), false);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -4771,6 +4771,21 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_new_ExplicitBitVect__SWIG_0")]
   public static extern IntPtr new_ExplicitBitVect__SWIG_0(uint jarg1);
 
+  [DllImport("RDKFuncs", EntryPoint="CSharp_FilterMatch_Vect_size")]
+  public static extern uint FilterMatch_Vect_size(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_FilterMatch_Vect_get")]
+  public static extern IntPtr FilterMatch_Vect_get(HandleRef jarg1, int jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_SmartsMatcher_SWIGUpcast")]
+  public static extern IntPtr SmartsMatcher_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_delete_SmartsMatcher")]
+  public static extern void delete_SmartsMatcher(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_SmartsMatcher")]
+  public static extern IntPtr new_SmartsMatcher(string jarg1, string jarg2);
+
   // ---- end of RDKFuncs.12.cs, RDKFuncs.13.cs, FilterCatalogEntry.cs
 }
 
