@@ -4786,6 +4786,12 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_new_SmartsMatcher")]
   public static extern IntPtr new_SmartsMatcher(string jarg1, string jarg2);
 
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_SWIGTYPE_p_std__ostream")]
+  public static extern IntPtr new_SWIGTYPE_p_std__ostream(string jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_SWIGTYPE_p_std__istream")]
+  public static extern IntPtr new_SWIGTYPE_p_std__istream(HandleRef jarg1);
+
   // ---- end of RDKFuncs.12.cs, RDKFuncs.13.cs, FilterCatalogEntry.cs
 }
 

@@ -17,6 +17,13 @@ public class SWIGTYPE_p_std__istream {
   internal static HandleRef getCPtr(SWIGTYPE_p_std__istream obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
+
+  /// <summary>
+  /// Reads the native string stream made by SWIGTYPE_p_std__ostream(string).
+  /// </summary>
+  public SWIGTYPE_p_std__istream(SWIGTYPE_p_std__ostream stream) : this(RDKFuncsPINVOKE.new_SWIGTYPE_p_std__istream(SWIGTYPE_p_std__ostream.getCPtr(stream)), false) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }

@@ -17,6 +17,14 @@ public class SWIGTYPE_p_std__ostream {
   internal static HandleRef getCPtr(SWIGTYPE_p_std__ostream obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
+
+  /// <summary>
+  /// A native string stream that starts with text; what is written to it reads back through
+  /// SWIGTYPE_p_std__istream(this). It lives as long as the process.
+  /// </summary>
+  public SWIGTYPE_p_std__ostream(string text) : this(RDKFuncsPINVOKE.new_SWIGTYPE_p_std__ostream(text), false) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }

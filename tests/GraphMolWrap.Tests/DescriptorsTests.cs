@@ -231,5 +231,59 @@ namespace GraphMolWrap.Tests
             Assert.Contains(" 3  2  0", block);
             Assert.Contains("    1.2990    0.7500    0.0000 C", block);
         }
+
+        [Fact]
+        public void FilterEntriesMatchThroughASmartsMatcherAndSerialise()
+        {
+            var entry = new FilterCatalogEntry("hydroxyl", new SmartsMatcher("OH", "[OX2H]"));
+            ROMol alcohol = Mols.Read("CCCO"), ether = Mols.Read("COC");
+            Assert.True(entry.isValid());
+            Assert.True(entry.hasFilterMatch(alcohol));
+            Assert.False(entry.hasFilterMatch(ether));
+            FilterMatch_Vect matches = entry.getFilterMatches(alcohol);
+            Assert.Equal(1u, matches.size());
+            Assert.Equal(3, matches.get(0).get(0).second);
+            Assert.Equal(0u, entry.getFilterMatches(ether).size());
+
+            Assert.Equal("hydroxyl", entry.getDescription());
+            entry.setDescription("alcohol");
+            Assert.Equal("alcohol", entry.getProp("description"));
+            Assert.Equal("description", entry.getPropList().get(0));
+            var other = new FilterCatalogEntry();
+            other.setProps(entry.getProps());
+            Assert.Equal("alcohol", other.getDescription());
+            other.clearProp("description");
+            Assert.False(other.hasProp("description"));
+
+            var fromText = new FilterCatalogEntry();
+            fromText.initFromString(entry.Serialize());
+            var stream = new SWIGTYPE_p_std__ostream("");
+            entry.toStream(stream);
+            var fromStream = new FilterCatalogEntry();
+            fromStream.initFromStream(new SWIGTYPE_p_std__istream(stream));
+            foreach (var read in new[] { fromText, fromStream })
+            {
+                Assert.Equal("alcohol", read.getDescription());
+                Assert.True(read.hasFilterMatch(alcohol));
+                Assert.False(read.hasFilterMatch(ether));
+            }
+        }
+
+        [Fact]
+        public void AnEntryWithNoMatcherOrABadPatternNeverMatches()
+        {
+            ROMol mol = Mols.Read("CCO");
+            var empty = new FilterCatalogEntry();
+            var bad = new FilterCatalogEntry("bad", new SmartsMatcher("bad", "[C"));
+            foreach (var entry in new[] { empty, bad })
+            {
+                Assert.False(entry.isValid());
+                Assert.False(entry.hasFilterMatch(mol));
+                Assert.Equal(0u, entry.getFilterMatches(mol).size());
+            }
+            Assert.Throws<ArgumentNullException>(() => new FilterCatalogEntry("none", (FilterMatcherBase)null));
+            Assert.Throws<ApplicationException>(() => empty.getProp("missing"));
+            Assert.Throws<ApplicationException>(() => empty.initFromString("not an entry"));
+        }
     }
 }

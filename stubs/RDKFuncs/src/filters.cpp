@@ -88,3 +88,14 @@ ENTRY(char *, Serialize, (void *h), nullptr, rdkfuncs::managedString(hex(e.Seria
 ENTRY(void, initFromString, (void *h, const char *t), , e.initFromString(unhex(t)))
 ENTRY(void, toStream, (void *h, void *s), , e.toStream(obj<std::ostream>(s)))
 ENTRY(void, initFromStream, (void *h, void *s), , e.initFromStream(obj<std::istream>(s)))
+
+// The string streams that toStream writes to and initFromStream reads from: one std::stringstream, seen as
+// an ostream and as an istream.
+RDK_EXPORT void *CSharp_new_SWIGTYPE_p_std__ostream(const char *text) {
+  RDK_TRY return static_cast<std::ostream *>(new std::stringstream(TEXT(text)));
+  RDK_CATCH(nullptr)
+}
+RDK_EXPORT void *CSharp_new_SWIGTYPE_p_std__istream(void *h) {
+  RDK_TRY return static_cast<std::istream *>(&dynamic_cast<std::stringstream &>(obj<std::ostream>(h)));
+  RDK_CATCH(nullptr)
+}
