@@ -192,6 +192,7 @@ namespace GraphMolWrap.Tests
             Assert.Equal(2, RDKFuncs.pickUsingFingerprints(fps, 2, 1, first).get(1));
             Assert.Throws<ApplicationException>(() => RDKFuncs.getAvalonFP(Mols.Read("CC"), fromText, 1024, false, false));
             Assert.Throws<ApplicationException>(() => RDKFuncs.getAvalonFP("C1CC", true, fromText));
+            Assert.Throws<ApplicationException>(() => RDKFuncs.getAvalonFP(Mols.Read("CC"), fromText, 0));
         }
 
         [Fact]

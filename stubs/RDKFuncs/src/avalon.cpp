@@ -33,7 +33,11 @@ static std::unique_ptr<RWMol> parseMol(const char *data, bool isSmiles, bool str
   return mol;
 }
 
+static void checkSize(unsigned nBits) {
+  if (!nBits) throw std::invalid_argument("a fingerprint needs at least one bit");
+}
 static void bitFP(const ROMol &mol, ExplicitBitVect &res, unsigned nBits = 512, bool = false, bool reset = true, unsigned = 0) {
+  checkSize(nBits);
   std::unique_ptr<ExplicitBitVect> fp(PatternFingerprintMol(mol, nBits));
   if (reset) res = *fp;
   else if (res.getNumBits() != nBits) throw std::invalid_argument("the fingerprint has another length");
@@ -50,6 +54,7 @@ static void wordFP(const ROMol &mol, void *h, unsigned nBits = 512, bool q = fal
 }
 static void countFP(const ROMol &mol, SparseIntVect<std::uint32_t> &res, unsigned nBits = 512, bool = false,
                     bool reset = true, unsigned = 0) {
+  checkSize(nBits);
   std::unique_ptr<SparseIntVect<std::int32_t>> fp(AtomPairs::getHashedAtomPairFingerprint(mol, nBits));
   if (reset) res = SparseIntVect<std::uint32_t>(nBits);
   else if (res.getLength() != nBits) throw std::invalid_argument("the fingerprint has another length");

@@ -64,6 +64,7 @@ static std::string molToInchi(const ROMol &in, ExtraInchiReturnValues &rv, const
     a.charge = atom->getFormalCharge();
     a.radical = atom->getNumRadicalElectrons() ? INCHI_RADICAL_DOUBLET + atom->getNumRadicalElectrons() - 1 : 0;
     a.num_iso_H[0] = atom->getTotalNumHs();
+    if (atom->getDegree() > MAXVAL) throw std::invalid_argument("an atom has too many bonds for InChI");
     for (auto b : mol.atomBonds(atom)) {
       auto other = b->getOtherAtomIdx(atom->getIdx());
       if (other > atom->getIdx()) continue;
@@ -154,7 +155,9 @@ static RWMol *structToMol(const inchi_OutputStruct &s) {
       atom->setChiralTag(cw ? Atom::CHI_TETRAHEDRAL_CW : Atom::CHI_TETRAHEDRAL_CCW);
     } else if (st.type == INCHI_StereoType_DoubleBond) {
       auto b = mol->getBondBetweenAtoms(st.neighbor[1], st.neighbor[2]);
-      if (!b || b->getBondType() != Bond::DOUBLE) continue;
+      if (!b || b->getBondType() != Bond::DOUBLE || !mol->getBondBetweenAtoms(st.neighbor[0], st.neighbor[1]) ||
+          !mol->getBondBetweenAtoms(st.neighbor[2], st.neighbor[3]))
+        continue;
       bool forward = b->getBeginAtomIdx() == (unsigned)st.neighbor[1];
       b->setStereoAtoms(st.neighbor[forward ? 0 : 3], st.neighbor[forward ? 3 : 0]);
       b->setStereo(parity == INCHI_PARITY_ODD ? Bond::STEREOCIS : Bond::STEREOTRANS);
