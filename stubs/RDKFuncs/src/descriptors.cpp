@@ -99,7 +99,6 @@ static std::vector<double> *doubleVect(void *h) { return static_cast<std::vector
 ATOM_COUNT(calcNumSpiroAtoms)
 ATOM_COUNT(calcNumBridgeheadAtoms)
 
-
 #define VSA(NAME)                                                                     \
   RDK_EXPORT void *CSharp_##NAME##__SWIG_0(void *h, void *bins, unsigned int f) {    \
     RDK_TRY return new std::vector<double>(NAME(sp<ROMol>(h), doubleVect(bins), f));   \
@@ -121,9 +120,9 @@ RDK_EXPORT void *CSharp_calcMQNs__SWIG_0(void *h, unsigned int f) {
 MOL_CALL(void *, calcMQNs__SWIG_1, new std::vector<unsigned int>(calcMQNs(m)), nullptr)
 
 static void *crippen(void *h, bool includeHs = true, bool force = false) {
-  auto p = new std::pair<double, double>();
-  calcCrippenDescriptors(sp<ROMol>(h), p->first, p->second, includeHs, force);
-  return p;
+  double logp, mr;
+  calcCrippenDescriptors(sp<ROMol>(h), logp, mr, includeHs, force);
+  return new std::pair<double, double>(logp, mr);
 }
 RDK_EXPORT void *CSharp_calcCrippenDescriptors__SWIG_0(void *h, unsigned int i, unsigned int f) {
   RDK_TRY return crippen(h, i, f);

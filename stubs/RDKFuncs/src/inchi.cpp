@@ -36,8 +36,8 @@ static std::string text(const char *s) { return s ? s : ""; }
 static bool oddPermutation(std::vector<int> a, const std::vector<int> &b) {
   bool odd = false;
   for (size_t i = 0; i < a.size(); ++i) {
-    auto j = std::find(a.begin() + i, a.end(), b[i]) - a.begin();
-    if (j == (long)a.size()) throw std::invalid_argument("InChI stereo neighbours do not match the structure");
+    auto j = std::find(a.begin() + i, a.end(), i < b.size() ? b[i] : -2) - a.begin();
+    if (j == (long)a.size() || a.size() != b.size()) throw std::invalid_argument("InChI stereo neighbours do not match the structure");
     if ((size_t)j != i) std::swap(a[i], a[j]), odd = !odd;
   }
   return odd;
