@@ -3010,6 +3010,24 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_UInt_get")]
   public static extern uint UInt_get(HandleRef jarg1);
 
+  [DllImport("RDKFuncs", EntryPoint="CSharp_UInt_Vect_size")]
+  public static extern uint UInt_Vect_size(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_UInt_Vect_get")]
+  public static extern uint UInt_Vect_get(HandleRef jarg1, int jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_Double")]
+  public static extern IntPtr new_Double();
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Double_get")]
+  public static extern double Double_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_Int")]
+  public static extern IntPtr new_Int();
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Int_get")]
+  public static extern int Int_get(HandleRef jarg1);
+
 
   // ---- end of RDKFuncs.2.cs to RDKFuncs.5.cs, QueryAtom.cs, QueryBond.cs
 

@@ -10,12 +10,18 @@ public class SWIGTYPE_p_double {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  protected SWIGTYPE_p_double() {
-    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  public SWIGTYPE_p_double() : this(RDKFuncsPINVOKE.new_Double(), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
   }
 
   internal static HandleRef getCPtr(SWIGTYPE_p_double obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public double get() {
+    double ret = RDKFuncsPINVOKE.Double_get(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 }
 

@@ -10,12 +10,18 @@ public class SWIGTYPE_p_int {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  protected SWIGTYPE_p_int() {
-    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  public SWIGTYPE_p_int() : this(RDKFuncsPINVOKE.new_Int(), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
   }
 
   internal static HandleRef getCPtr(SWIGTYPE_p_int obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public int get() {
+    int ret = RDKFuncsPINVOKE.Int_get(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 }
 

@@ -18,6 +18,18 @@ public class SWIGTYPE_p_std__vectorT_unsigned_int_t {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public uint size() {
+    uint ret = RDKFuncsPINVOKE.UInt_Vect_size(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public uint get(int i) {
+    uint ret = RDKFuncsPINVOKE.UInt_Vect_get(swigCPtr, i);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
   public void add(uint x) {
     RDKFuncsPINVOKE.UInt_Vect_add(swigCPtr, x);
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();

@@ -1,6 +1,4 @@
 using System;
-using System.Reflection;
-using System.Runtime.InteropServices;
 using Xunit;
 
 namespace GraphMolWrap.Tests
@@ -9,19 +7,10 @@ namespace GraphMolWrap.Tests
     {
         const string Aspirin = "CC(=O)Oc1ccccc1C(=O)O";
 
-        // The opaque SWIGTYPE_p_* wrappers have only an internal constructor: wrap native memory in one.
-        static T Opaque<T>(IntPtr p) =>
-            (T)Activator.CreateInstance(typeof(T), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { p, false }, null);
-
-        static IntPtr Handle(object o) =>
-            ((HandleRef)o.GetType().GetField("swigCPtr", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o)).Handle;
-
-        // Reads a native std::vector<unsigned int> (begin and end pointers) behind an opaque wrapper.
-        static uint[] UInts(object vect)
+        static uint[] UInts(SWIGTYPE_p_std__vectorT_unsigned_int_t vect)
         {
-            IntPtr p = Handle(vect), begin = Marshal.ReadIntPtr(p), end = Marshal.ReadIntPtr(p, IntPtr.Size);
-            var r = new uint[(end.ToInt64() - begin.ToInt64()) / 4];
-            for (int i = 0; i < r.Length; i++) r[i] = (uint)Marshal.ReadInt32(begin, 4 * i);
+            var r = new uint[vect.size()];
+            for (int i = 0; i < r.Length; i++) r[i] = vect.get(i);
             return r;
         }
 
@@ -43,14 +32,10 @@ namespace GraphMolWrap.Tests
             Assert.Equal(63.6, Sum(tpsa), 2);
 
             double asa = RDKFuncs.calcLabuteASA(mol);
-            IntPtr h = Marshal.AllocHGlobal(8);
-            try
-            {
-                var labute = new Double_Vect();
-                Assert.Equal(asa, RDKFuncs.getLabuteAtomContribs(mol, labute, Opaque<SWIGTYPE_p_double>(h)), 6);
-                Assert.Equal(asa, Sum(labute) + BitConverter.Int64BitsToDouble(Marshal.ReadInt64(h)), 6);
-            }
-            finally { Marshal.FreeHGlobal(h); }
+            var labute = new Double_Vect();
+            var hContrib = new SWIGTYPE_p_double();
+            Assert.Equal(asa, RDKFuncs.getLabuteAtomContribs(mol, labute, hContrib), 6);
+            Assert.Equal(asa, Sum(labute) + hContrib.get(), 6);
             Assert.True(RDKFuncs.calcLabuteASA(mol, false, true) < asa);
 
             Double_Pair crippen = RDKFuncs.calcCrippenDescriptors(mol);
@@ -199,18 +184,13 @@ namespace GraphMolWrap.Tests
         public void StructureCheckKeepsTheLargestFragmentAndLogsIt()
         {
             Assert.Equal(0, RDKFuncs.initCheckMol(""));
-            IntPtr errors = Marshal.AllocHGlobal(4);
-            try
-            {
-                var e = Opaque<SWIGTYPE_p_int>(errors);
-                Assert.Equal("CCO", RDKFuncs.checkMol(e, Mols.Read("CCO.[Na+].[Cl-]")).MolToSmiles());
-                Assert.Equal(8, Marshal.ReadInt32(errors));
-                Assert.Equal("c1ccccc1", RDKFuncs.checkMol(e, "c1ccccc1", true).MolToSmiles());
-                Assert.Equal(0, Marshal.ReadInt32(errors));
-                Assert.Null(RDKFuncs.checkMol(e, "C1CC", true));
-                Assert.Equal(1, Marshal.ReadInt32(errors));
-            }
-            finally { Marshal.FreeHGlobal(errors); }
+            var errors = new SWIGTYPE_p_int();
+            Assert.Equal("CCO", RDKFuncs.checkMol(errors, Mols.Read("CCO.[Na+].[Cl-]")).MolToSmiles());
+            Assert.Equal(8, errors.get());
+            Assert.Equal("c1ccccc1", RDKFuncs.checkMol(errors, "c1ccccc1", true).MolToSmiles());
+            Assert.Equal(0, errors.get());
+            Assert.Null(RDKFuncs.checkMol(errors, "C1CC", true));
+            Assert.Equal(1, errors.get());
             StringInt_Pair result = RDKFuncs.checkMolString("c1ccccc1.O", true);
             Assert.Equal(8, result.second);
             Assert.Contains("V2000", result.first);

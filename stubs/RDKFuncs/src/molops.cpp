@@ -189,3 +189,9 @@ RDK_EXPORT void *CSharp_new_UInt() { return new unsigned int(0); }
 ENTRY(unsigned int, UInt_get, (void *h), obj<unsigned int>(h), 0)
 RDK_EXPORT void *CSharp_new_UInt_Vect() { return new UIntVect(); }
 VOID_ENTRY(UInt_Vect_add, (void *h, unsigned int x), obj<UIntVect>(h).push_back(x))
+ENTRY(unsigned int, UInt_Vect_size, (void *h), obj<UIntVect>(h).size(), 0)
+ENTRY(unsigned int, UInt_Vect_get, (void *h, int i), obj<UIntVect>(h).at(i), 0)
+RDK_EXPORT void *CSharp_new_Double() { return new double(0); }
+ENTRY(double, Double_get, (void *h), obj<double>(h), 0)
+RDK_EXPORT void *CSharp_new_Int() { return new int(0); }
+ENTRY(int, Int_get, (void *h), obj<int>(h), 0)
