@@ -33,6 +33,10 @@ public class ExplicitBitVect : IDisposable {
     }
   }
 
+  public ExplicitBitVect(uint size) : this(RDKFuncsPINVOKE.new_ExplicitBitVect(size), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

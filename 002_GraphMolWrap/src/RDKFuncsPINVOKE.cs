@@ -3512,6 +3512,18 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_substructLayers_get")]
   public static extern uint substructLayers_get();
 
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_ExplicitBitVect")]
+  public static extern IntPtr new_ExplicitBitVect(uint jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_UInt_Vect")]
+  public static extern IntPtr new_UInt_Vect(uint jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_SparseBitVect")]
+  public static extern IntPtr new_SparseBitVect(uint jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_SparseBitVect_add")]
+  public static extern void SparseBitVect_add(HandleRef jarg1, int jarg2);
+
   // ---- end of RDKFuncs.6.cs to RDKFuncs.8.cs, ChemicalReaction.cs
 
   // ---- RDKFuncs.9.cs to RDKFuncs.11.cs, DistanceGeom.cs

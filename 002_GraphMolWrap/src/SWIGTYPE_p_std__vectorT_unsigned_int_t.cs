@@ -14,6 +14,10 @@ public class SWIGTYPE_p_std__vectorT_unsigned_int_t {
     swigCPtr = new HandleRef(null, IntPtr.Zero);
   }
 
+  public SWIGTYPE_p_std__vectorT_unsigned_int_t(uint size) : this(RDKFuncsPINVOKE.new_UInt_Vect(size), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   internal static HandleRef getCPtr(SWIGTYPE_p_std__vectorT_unsigned_int_t obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }

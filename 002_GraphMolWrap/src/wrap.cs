@@ -395,8 +395,17 @@ public class SWIGTYPE_p_SparseBitVect {
     swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
   }
 
+  public SWIGTYPE_p_SparseBitVect(uint size) : this(RDKFuncsPINVOKE.new_SparseBitVect(size), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   internal static System.Runtime.InteropServices.HandleRef getCPtr(SWIGTYPE_p_SparseBitVect obj) {
     return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public void add(int x) {
+    RDKFuncsPINVOKE.SparseBitVect_add(swigCPtr, x);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
   }
 }
 
