@@ -23,6 +23,18 @@ typedef ExplicitBitVect EBV;
 typedef BitInfoMap BIM;
 #define M sp<ROMol>(m)
 
+// The Morgan calls read invariants for every atom and set bits for every atom in fromAtoms without checking.
+static UV *inv(const ROMol &mol, UV *v) {
+  if (v && v->size() < mol.getNumAtoms()) throw std::invalid_argument("invariants must hold a value for every atom");
+  return v;
+}
+static UV *from(const ROMol &mol, UV *v) {
+  if (v)
+    for (auto i : *v)
+      if (i >= mol.getNumAtoms()) throw std::out_of_range("fromAtoms holds an atom index past the molecule's end");
+  return v;
+}
+
 #define FP(NAME, PARAMS, ...)            \
   RDK_EXPORT void *CSharp_##NAME PARAMS { \
     RDK_TRY return __VA_ARGS__;          \
@@ -76,23 +88,23 @@ FP(getUnfoldedRDKFingerprintMol__SWIG_7, (P m, U a, U b), getUnfoldedRDKFingerpr
 FP(getUnfoldedRDKFingerprintMol__SWIG_8, (P m, U a), getUnfoldedRDKFingerprintMol(M, a))
 FP(getUnfoldedRDKFingerprintMol__SWIG_9, (P m), getUnfoldedRDKFingerprintMol(M))
 
-FP(MorganFingerprintMol__SWIG_0, (P m, U r, UV *a, UV *b, U c, U d, U e, U f, BIM *g), getFingerprint(M, r, a, b, c, d, e, f, g))
-FP(MorganFingerprintMol__SWIG_1, (P m, U r, UV *a, UV *b, U c, U d, U e, U f), getFingerprint(M, r, a, b, c, d, e, f))
-FP(MorganFingerprintMol__SWIG_2, (P m, U r, UV *a, UV *b, U c, U d, U e), getFingerprint(M, r, a, b, c, d, e))
-FP(MorganFingerprintMol__SWIG_3, (P m, U r, UV *a, UV *b, U c, U d), getFingerprint(M, r, a, b, c, d))
-FP(MorganFingerprintMol__SWIG_4, (P m, U r, UV *a, UV *b, U c), getFingerprint(M, r, a, b, c))
-FP(MorganFingerprintMol__SWIG_5, (P m, U r, UV *a, UV *b), getFingerprint(M, r, a, b))
-FP(MorganFingerprintMol__SWIG_6, (P m, U r, UV *a), getFingerprint(M, r, a))
+FP(MorganFingerprintMol__SWIG_0, (P m, U r, UV *a, UV *b, U c, U d, U e, U f, BIM *g), getFingerprint(M, r, inv(M, a), from(M, b), c, d, e, f, g))
+FP(MorganFingerprintMol__SWIG_1, (P m, U r, UV *a, UV *b, U c, U d, U e, U f), getFingerprint(M, r, inv(M, a), from(M, b), c, d, e, f))
+FP(MorganFingerprintMol__SWIG_2, (P m, U r, UV *a, UV *b, U c, U d, U e), getFingerprint(M, r, inv(M, a), from(M, b), c, d, e))
+FP(MorganFingerprintMol__SWIG_3, (P m, U r, UV *a, UV *b, U c, U d), getFingerprint(M, r, inv(M, a), from(M, b), c, d))
+FP(MorganFingerprintMol__SWIG_4, (P m, U r, UV *a, UV *b, U c), getFingerprint(M, r, inv(M, a), from(M, b), c))
+FP(MorganFingerprintMol__SWIG_5, (P m, U r, UV *a, UV *b), getFingerprint(M, r, inv(M, a), from(M, b)))
+FP(MorganFingerprintMol__SWIG_6, (P m, U r, UV *a), getFingerprint(M, r, inv(M, a)))
 FP(MorganFingerprintMol__SWIG_7, (P m, U r), getFingerprint(M, r))
 
 // getHashedFingerprint and getMorganFingerprintAsBitVect take the same arguments.
 #define HASHED(NAME, FN)                                                                                             \
-  FP(NAME##__SWIG_0, (P m, U r, U n, UV *a, UV *b, U c, U d, U e, BIM *f), FN(M, r, n, a, b, c, d, e, f))           \
-  FP(NAME##__SWIG_1, (P m, U r, U n, UV *a, UV *b, U c, U d, U e), FN(M, r, n, a, b, c, d, e))                      \
-  FP(NAME##__SWIG_2, (P m, U r, U n, UV *a, UV *b, U c, U d), FN(M, r, n, a, b, c, d))                              \
-  FP(NAME##__SWIG_3, (P m, U r, U n, UV *a, UV *b, U c), FN(M, r, n, a, b, c))                                      \
-  FP(NAME##__SWIG_4, (P m, U r, U n, UV *a, UV *b), FN(M, r, n, a, b))                                              \
-  FP(NAME##__SWIG_5, (P m, U r, U n, UV *a), FN(M, r, n, a))                                                        \
+  FP(NAME##__SWIG_0, (P m, U r, U n, UV *a, UV *b, U c, U d, U e, BIM *f), FN(M, r, n, inv(M, a), from(M, b), c, d, e, f))           \
+  FP(NAME##__SWIG_1, (P m, U r, U n, UV *a, UV *b, U c, U d, U e), FN(M, r, n, inv(M, a), from(M, b), c, d, e))                      \
+  FP(NAME##__SWIG_2, (P m, U r, U n, UV *a, UV *b, U c, U d), FN(M, r, n, inv(M, a), from(M, b), c, d))                              \
+  FP(NAME##__SWIG_3, (P m, U r, U n, UV *a, UV *b, U c), FN(M, r, n, inv(M, a), from(M, b), c))                                      \
+  FP(NAME##__SWIG_4, (P m, U r, U n, UV *a, UV *b), FN(M, r, n, inv(M, a), from(M, b)))                                              \
+  FP(NAME##__SWIG_5, (P m, U r, U n, UV *a), FN(M, r, n, inv(M, a)))                                                        \
   FP(NAME##__SWIG_6, (P m, U r, U n), FN(M, r, n))
 HASHED(getHashedFingerprint, getHashedFingerprint)
 HASHED(getMorganFingerprintAsBitVect, getFingerprintAsBitVect)
