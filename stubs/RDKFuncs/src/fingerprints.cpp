@@ -111,16 +111,16 @@ HASHED(getMorganFingerprintAsBitVect, getFingerprintAsBitVect)
 FP(getHashedFingerprint__SWIG_7, (P m, U r), getHashedFingerprint(M, r))
 FP(MACCSFingerprintMol, (P m), MACCSFingerprints::getFingerprintAsBitVect(M))
 
-#define INVARIANTS(NAME, PARAMS, ...)  \
+#define FP_DO(NAME, PARAMS, ...)  \
   RDK_EXPORT void CSharp_##NAME PARAMS { \
     RDK_TRY __VA_ARGS__;               \
     RDK_CATCH()                        \
   }
-INVARIANTS(getConnectivityInvariants__SWIG_0, (P m, P v, U r), getConnectivityInvariants(M, obj<UV>(v), r))
-INVARIANTS(getConnectivityInvariants__SWIG_1, (P m, P v), getConnectivityInvariants(M, obj<UV>(v)))
-INVARIANTS(getFeatureInvariants__SWIG_0, (P m, P v, std::vector<const ROMol *> *p), getFeatureInvariants(M, obj<UV>(v), p))
-INVARIANTS(getFeatureInvariants__SWIG_1, (P m, P v), getFeatureInvariants(M, obj<UV>(v)))
-INVARIANTS(defaultFeatureSmarts_set, (P v), defaultFeatureSmarts = obj<std::vector<std::string>>(v))
+FP_DO(getConnectivityInvariants__SWIG_0, (P m, P v, U r), getConnectivityInvariants(M, obj<UV>(v), r))
+FP_DO(getConnectivityInvariants__SWIG_1, (P m, P v), getConnectivityInvariants(M, obj<UV>(v)))
+FP_DO(getFeatureInvariants__SWIG_0, (P m, P v, std::vector<const ROMol *> *p), getFeatureInvariants(M, obj<UV>(v), p))
+FP_DO(getFeatureInvariants__SWIG_1, (P m, P v), getFeatureInvariants(M, obj<UV>(v)))
+FP_DO(defaultFeatureSmarts_set, (P v), defaultFeatureSmarts = obj<std::vector<std::string>>(v))
 RDK_EXPORT void *CSharp_defaultFeatureSmarts_get() { return &defaultFeatureSmarts; }
 
 #define VERSION(NAME, TEXT) \
