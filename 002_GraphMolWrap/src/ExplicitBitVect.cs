@@ -33,7 +33,7 @@ public class ExplicitBitVect : IDisposable {
     }
   }
 
-  public ExplicitBitVect(uint size) : this(RDKFuncsPINVOKE.new_ExplicitBitVect__SWIG_0(size), true) {
+  public ExplicitBitVect(uint size) : this(RDKFuncsPINVOKE.new_ExplicitBitVect(size), true) {
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -2998,9 +2998,6 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_SparseIntVect64_getVal")]
   public static extern int SparseIntVect64_getVal(HandleRef jarg1, long jarg2);
 
-  [DllImport("RDKFuncs", EntryPoint="CSharp_new_UInt_Vect")]
-  public static extern IntPtr new_UInt_Vect();
-
   [DllImport("RDKFuncs", EntryPoint="CSharp_UInt_Vect_add")]
   public static extern void UInt_Vect_add(HandleRef jarg1, uint jarg2);
 
@@ -3662,6 +3659,18 @@ class RDKFuncsPINVOKE {
 
   [DllImport("RDKFuncs", EntryPoint="CSharp_substructLayers_get")]
   public static extern uint substructLayers_get();
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_ExplicitBitVect")]
+  public static extern IntPtr new_ExplicitBitVect(uint jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_UInt_Vect")]
+  public static extern IntPtr new_UInt_Vect(uint jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_SparseBitVect")]
+  public static extern IntPtr new_SparseBitVect(uint jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_SparseBitVect_add")]
+  public static extern void SparseBitVect_add(HandleRef jarg1, int jarg2);
 
   // ---- end of RDKFuncs.6.cs to RDKFuncs.8.cs, ChemicalReaction.cs
 
@@ -4918,9 +4927,6 @@ class RDKFuncsPINVOKE {
 
   [DllImport("RDKFuncs", EntryPoint="CSharp_ExtraInchiReturnValues_auxInfoPtr_get")]
   public static extern string ExtraInchiReturnValues_auxInfoPtr_get(HandleRef jarg1);
-
-  [DllImport("RDKFuncs", EntryPoint="CSharp_new_ExplicitBitVect__SWIG_0")]
-  public static extern IntPtr new_ExplicitBitVect__SWIG_0(uint jarg1);
 
   [DllImport("RDKFuncs", EntryPoint="CSharp_FilterMatch_Vect_size")]
   public static extern uint FilterMatch_Vect_size(HandleRef jarg1);

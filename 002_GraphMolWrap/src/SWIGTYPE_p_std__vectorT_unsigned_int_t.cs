@@ -10,7 +10,7 @@ public class SWIGTYPE_p_std__vectorT_unsigned_int_t {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  public SWIGTYPE_p_std__vectorT_unsigned_int_t() : this(RDKFuncsPINVOKE.new_UInt_Vect(), true) {
+  public SWIGTYPE_p_std__vectorT_unsigned_int_t(uint size) : this(RDKFuncsPINVOKE.new_UInt_Vect(size), true) {
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
   }
 

@@ -74,7 +74,7 @@ namespace GraphMolWrap.Tests
             Assert.Equal("[#6&!H0&!H1&!H2]-[#6&!H0&!H1]-[#8&!H0]", RDKFuncs.MolToSmarts(merged));
 
             var rw = new RWMol(ethanol);
-            var onlyOn = new SWIGTYPE_p_std__vectorT_unsigned_int_t();
+            var onlyOn = new SWIGTYPE_p_std__vectorT_unsigned_int_t(0);
             onlyOn.add(2);
             RDKFuncs.addHs(rw, false, false, onlyOn);
             Assert.Equal(4u, rw.getNumAtoms());
@@ -132,7 +132,7 @@ namespace GraphMolWrap.Tests
         public void RenumberAtomsTakesANewOrderOfTheRightSize()
         {
             ROMol mol = Mols.Read("CCO");
-            var order = new SWIGTYPE_p_std__vectorT_unsigned_int_t();
+            var order = new SWIGTYPE_p_std__vectorT_unsigned_int_t(0);
             order.add(2);
             Assert.Throws<ApplicationException>(() => RDKFuncs.renumberAtoms(mol, order));
             order.add(1);
@@ -336,7 +336,7 @@ namespace GraphMolWrap.Tests
             ROMol butane = Mols.Read("CCCC");
             SparseIntVect64 torsions = RDKFuncs.getTopologicalTorsionFingerprint(butane);
             Assert.Equal(1, torsions.getTotalVal());
-            var codes = new SWIGTYPE_p_std__vectorT_unsigned_int_t();
+            var codes = new SWIGTYPE_p_std__vectorT_unsigned_int_t(0);
             foreach (uint i in new uint[] { 0, 1, 2, 3 })
                 codes.add(RDKFuncs.getAtomCode(butane.getAtomWithIdx(i), i == 0 || i == 3 ? 1u : 2u));
             Assert.Equal(1, torsions.getVal((long)RDKFuncs.getTopologicalTorsionCode(codes)));

@@ -187,7 +187,6 @@ RDK_EXPORT double CSharp_electronMass_get() { return constants::electronMass; }
 // The plain values that the calls above read and write: an unsigned int, a vector of them, a list of ints.
 RDK_EXPORT void *CSharp_new_UInt() { return new unsigned int(0); }
 ENTRY(unsigned int, UInt_get, (void *h), obj<unsigned int>(h), 0)
-RDK_EXPORT void *CSharp_new_UInt_Vect() { return new UIntVect(); }
 VOID_ENTRY(UInt_Vect_add, (void *h, unsigned int x), obj<UIntVect>(h).push_back(x))
 ENTRY(unsigned int, UInt_Vect_size, (void *h), obj<UIntVect>(h).size(), 0)
 ENTRY(unsigned int, UInt_Vect_get, (void *h, int i), obj<UIntVect>(h).at(i), 0)

@@ -38,7 +38,3 @@ RDK_EXPORT void *CSharp_pickUsingFingerprints__SWIG_3(void *h, unsigned int n) {
 }
 
 // An empty bit vector of the given size: the fingerprints that the tests pick from are made into these.
-RDK_EXPORT void *CSharp_new_ExplicitBitVect__SWIG_0(unsigned int size) {
-  RDK_TRY return new ExplicitBitVect(size);
-  RDK_CATCH(nullptr)
-}
