@@ -33,6 +33,27 @@ public class BoundsMatrix : IDisposable {
     }
   }
 
+  public BoundsMatrix(uint N) : this(RDKFuncsPINVOKE.new_BoundsMatrix(N), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public double getUpperBound(uint i, uint j) {
+    double ret = RDKFuncsPINVOKE.BoundsMatrix_getUpperBound(swigCPtr, i, j);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void setLowerBound(uint i, uint j, double val) {
+    RDKFuncsPINVOKE.BoundsMatrix_setLowerBound(swigCPtr, i, j, val);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public SWIGTYPE_p_boost__shared_ptrT_DistGeom__BoundsMatrix_t getSharedPtr() {
+    SWIGTYPE_p_boost__shared_ptrT_DistGeom__BoundsMatrix_t ret = new SWIGTYPE_p_boost__shared_ptrT_DistGeom__BoundsMatrix_t(RDKFuncsPINVOKE.BoundsMatrix_getSharedPtr(swigCPtr), false);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

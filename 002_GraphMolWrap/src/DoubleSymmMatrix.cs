@@ -33,6 +33,16 @@ public class DoubleSymmMatrix : IDisposable {
     }
   }
 
+  public DoubleSymmMatrix(uint N) : this(RDKFuncsPINVOKE.new_DoubleSymmMatrix(N), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public double getVal(uint i, uint j) {
+    double ret = RDKFuncsPINVOKE.DoubleSymmMatrix_getVal(swigCPtr, i, j);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -33,6 +33,22 @@ public class EmbedParameters : IDisposable {
     }
   }
 
+  public EmbedParameters() : this(RDKFuncsPINVOKE.new_EmbedParameters(), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public int randomSeed {
+    set {
+      RDKFuncsPINVOKE.EmbedParameters_randomSeed_set(swigCPtr, value);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    }
+    get {
+      int ret = RDKFuncsPINVOKE.EmbedParameters_randomSeed_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
 }
 
 }

@@ -33,6 +33,23 @@ public class ForceField : IDisposable {
     }
   }
 
+  public void initialize() {
+    RDKFuncsPINVOKE.ForceField_initialize(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public int minimize(uint maxIts) {
+    int ret = RDKFuncsPINVOKE.ForceField_minimize(swigCPtr, maxIts);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public double calcEnergy() {
+    double ret = RDKFuncsPINVOKE.ForceField_calcEnergy(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -33,6 +33,22 @@ public class Int_Int_Vect_Map : IDisposable {
     }
   }
 
+  public Int_Int_Vect_Map() : this(RDKFuncsPINVOKE.new_Int_Int_Vect_Map(), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public uint size() {
+    uint ret = RDKFuncsPINVOKE.Int_Int_Vect_Map_size(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public Int_Vect get(int key) {
+    Int_Vect ret = new Int_Vect(RDKFuncsPINVOKE.Int_Int_Vect_Map_get(swigCPtr, key), false);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
 }
 
 }

@@ -33,6 +33,15 @@ public class Int_Point3D_Map : IDisposable {
     }
   }
 
+  public Int_Point3D_Map() : this(RDKFuncsPINVOKE.new_Int_Point3D_Map(), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void Add(int key, Point3D val) {
+    RDKFuncsPINVOKE.Int_Point3D_Map_Add(swigCPtr, key, Point3D.getCPtr(val));
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -33,6 +33,30 @@ public class MCSResult : IDisposable {
     }
   }
 
+  public uint NumAtoms {
+    get {
+      uint ret = RDKFuncsPINVOKE.MCSResult_NumAtoms_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public uint NumBonds {
+    get {
+      uint ret = RDKFuncsPINVOKE.MCSResult_NumBonds_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public string SmartsString {
+    get {
+      string ret = RDKFuncsPINVOKE.MCSResult_SmartsString_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
 }
 
 }

@@ -33,6 +33,34 @@ public class Point3D : IDisposable {
     }
   }
 
+  public Point3D(double xv, double yv, double zv) : this(RDKFuncsPINVOKE.new_Point3D(xv, yv, zv), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public double x {
+    get {
+      double ret = RDKFuncsPINVOKE.Point3D_x_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public double y {
+    get {
+      double ret = RDKFuncsPINVOKE.Point3D_y_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
+  public double z {
+    get {
+      double ret = RDKFuncsPINVOKE.Point3D_z_get(swigCPtr);
+      if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+      return ret;
+    }
+  }
+
 }
 
 }

@@ -33,6 +33,27 @@ public class Point_Vect : IDisposable {
     }
   }
 
+  public Point_Vect() : this(RDKFuncsPINVOKE.new_Point_Vect(), true) {
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public uint size() {
+    uint ret = RDKFuncsPINVOKE.Point_Vect_size(swigCPtr);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public Point3D get(int i) {
+    Point3D ret = new Point3D(RDKFuncsPINVOKE.Point_Vect_get(swigCPtr, i), false);
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void add(Point3D x) {
+    RDKFuncsPINVOKE.Point_Vect_add(swigCPtr, Point3D.getCPtr(x));
+    if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 
 }

@@ -4215,6 +4215,90 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_uniquifyPaths__SWIG_1")]
   public static extern IntPtr uniquifyPaths__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_EmbedParameters")]
+  public static extern IntPtr new_EmbedParameters();
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_EmbedParameters_randomSeed_set")]
+  public static extern void EmbedParameters_randomSeed_set(HandleRef jarg1, int jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_EmbedParameters_randomSeed_get")]
+  public static extern int EmbedParameters_randomSeed_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_BoundsMatrix")]
+  public static extern IntPtr new_BoundsMatrix(uint jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_BoundsMatrix_getUpperBound")]
+  public static extern double BoundsMatrix_getUpperBound(HandleRef jarg1, uint jarg2, uint jarg3);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_BoundsMatrix_setLowerBound")]
+  public static extern void BoundsMatrix_setLowerBound(HandleRef jarg1, uint jarg2, uint jarg3, double jarg4);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_BoundsMatrix_getSharedPtr")]
+  public static extern IntPtr BoundsMatrix_getSharedPtr(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_DoubleSymmMatrix")]
+  public static extern IntPtr new_DoubleSymmMatrix(uint jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_DoubleSymmMatrix_getVal")]
+  public static extern double DoubleSymmMatrix_getVal(HandleRef jarg1, uint jarg2, uint jarg3);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_ForceField_initialize")]
+  public static extern void ForceField_initialize(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_ForceField_minimize")]
+  public static extern int ForceField_minimize(HandleRef jarg1, uint jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_ForceField_calcEnergy")]
+  public static extern double ForceField_calcEnergy(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_Point_Vect")]
+  public static extern IntPtr new_Point_Vect();
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Point_Vect_size")]
+  public static extern uint Point_Vect_size(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Point_Vect_add")]
+  public static extern void Point_Vect_add(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Point_Vect_get")]
+  public static extern IntPtr Point_Vect_get(HandleRef jarg1, int jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_Int_Point3D_Map")]
+  public static extern IntPtr new_Int_Point3D_Map();
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Int_Point3D_Map_Add")]
+  public static extern void Int_Point3D_Map_Add(HandleRef jarg1, int jarg2, HandleRef jarg3);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_Point3D")]
+  public static extern IntPtr new_Point3D(double jarg1, double jarg2, double jarg3);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Point3D_x_get")]
+  public static extern double Point3D_x_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Point3D_y_get")]
+  public static extern double Point3D_y_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Point3D_z_get")]
+  public static extern double Point3D_z_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_new_Int_Int_Vect_Map")]
+  public static extern IntPtr new_Int_Int_Vect_Map();
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Int_Int_Vect_Map_size")]
+  public static extern uint Int_Int_Vect_Map_size(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_Int_Int_Vect_Map_get")]
+  public static extern IntPtr Int_Int_Vect_Map_get(HandleRef jarg1, int jarg2);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_MCSResult_NumAtoms_get")]
+  public static extern uint MCSResult_NumAtoms_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_MCSResult_NumBonds_get")]
+  public static extern uint MCSResult_NumBonds_get(HandleRef jarg1);
+
+  [DllImport("RDKFuncs", EntryPoint="CSharp_MCSResult_SmartsString_get")]
+  public static extern string MCSResult_SmartsString_get(HandleRef jarg1);
+
   // ---- end of RDKFuncs.9.cs to RDKFuncs.11.cs, DistanceGeom.cs
 
   // ---- RDKFuncs.12.cs, RDKFuncs.13.cs, FilterCatalogEntry.cs
