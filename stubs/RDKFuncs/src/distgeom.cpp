@@ -53,13 +53,20 @@ static PointVect &points(H positions, U rows) {
   sameSize(r.size(), rows);
   return r;
 }
-static ForceFields::CrystalFF::CrystalFFDetails details(H bonds, H angles, H torsions, H torsionAngles, H impropers,
+// An improper torsion lists its four atoms, the atomic number of the centre and whether it is a C bound to O.
+static const IVV &impropers(H h) {
+  auto &v = obj<IVV>(h);
+  for (auto &i : v)
+    if (i.size() < 6) throw std::invalid_argument("An improper torsion needs six values");
+  return v;
+}
+static ForceFields::CrystalFF::CrystalFFDetails details(H bonds, H angles, H torsions, H torsionAngles, H improper,
                                                         H atomNums) {
   ForceFields::CrystalFF::CrystalFFDetails d;
   if (bonds) d.bonds = obj<Bonds>(bonds), d.angles = obj<IVV>(angles);
   if (torsions) d.expTorsionAtoms = obj<IVV>(torsions);
   if (torsionAngles) d.expTorsionAngles = obj<TorsionAngles>(torsionAngles);
-  if (impropers) d.improperAtoms = obj<IVV>(impropers);
+  if (improper) d.improperAtoms = impropers(improper);
   d.atomNums = obj<std::vector<int>>(atomNums);
   d.boundsMatForceScaling = 1.0;
   if (d.expTorsionAtoms.size() != d.expTorsionAngles.size())
@@ -175,7 +182,7 @@ FN(H, construct3DForceField, (H b, H p, H x, H y, H t, H a, H i, H n), nullptr, 
 FN(H, constructPlain3DForceField, (H b, H p, H x, H y, H t, H a, H n), nullptr, auto &m = obj<BM>(b);
    auto v = pointers(p, m); return DistGeom::constructPlain3DForceField(m, v, details(x, y, t, a, nullptr, n)))
 FN(H, construct3DImproperForceField, (H b, H p, H i, H n), nullptr, auto &m = obj<BM>(b); auto v = pointers(p, m);
-   return DistGeom::construct3DImproperForceField(m, v, obj<IVV>(i), obj<std::vector<int>>(n)))
+   return DistGeom::construct3DImproperForceField(m, v, impropers(i), obj<std::vector<int>>(n)))
 
 RDK_EXPORT void CSharp_delete_ForceField(H h) { delete static_cast<FF *>(h); }
 FN(void, ForceField_initialize, (H h), , obj<FF>(h).initialize())

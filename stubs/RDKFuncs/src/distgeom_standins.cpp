@@ -1,4 +1,5 @@
-// Weak stand-ins for entry points of other areas that the geometry tests read their results through: a
+// Weak stand-ins for entry points of other areas that the geometry tests read their results through (and M_PI,
+// which RDKFuncs reads when first used): a
 // molecule's conformers and atoms, the containers of paths and queries, UFF parameters and fingerprints.
 // The owning areas' own definitions replace them when merged; this file may then be deleted.
 #include "distgeom.h"
@@ -37,3 +38,4 @@ WEAK(H, getAtomPairFingerprint__SWIG_13, (H m), nullptr, return AtomPairs::getAt
 WEAK(H, getTopologicalTorsionFingerprint__SWIG_5, (H m), nullptr, return AtomPairs::getTopologicalTorsionFingerprint(sp<ROMol>(m)))
 WEAK(H, MorganFingerprintMol__SWIG_7, (H m, U r), nullptr, return MorganFingerprints::getFingerprint(sp<ROMol>(m), r))
 WEAK(void, delete_SparseIntVectu32, (H h), , delete static_cast<SparseIntVect<std::uint32_t> *>(h))
+extern "C" __attribute__((visibility("default"), weak)) D CSharp_M_PI_get() { return M_PI; }
