@@ -33,14 +33,20 @@ struct PointVect : RDGeom::PointPtrVect {
   }
 };
 
-static const CoordMap *coordMap(H h) { return static_cast<const CoordMap *>(h); }
+static const CoordMap *coordMap(H h, H m) {
+  auto map = static_cast<const CoordMap *>(h);
+  if (map)
+    for (auto &p : *map)
+      if (p.first < 0 || U(p.first) >= sp<ROMol>(m).getNumAtoms()) throw std::out_of_range("Atom index out of range");
+  return map;
+}
 static BoundsMatPtr boundsPtr(H h) {
   sp<BM>(h);
   return *static_cast<BoundsMatPtr *>(h);
 }
 static BoundsMatPtr unowned(H h) { return BoundsMatPtr(&obj<BM>(h), [](BM *) {}); }
 static void sameSize(size_t n, U rows) {
-  if (n != rows) throw std::invalid_argument("The positions and the matrix differ in size");
+  if (!n || n != rows) throw std::invalid_argument("The positions are empty or differ in size from the matrix");
 }
 static RDGeom::Point3DPtrVect pointers(H positions, const BM &m) {
   RDGeom::Point3DPtrVect r;
@@ -48,29 +54,37 @@ static RDGeom::Point3DPtrVect pointers(H positions, const BM &m) {
   sameSize(r.size(), m.numRows());
   return r;
 }
-static PointVect &points(H positions, U rows) {
+static PointVect &points(H positions, int rows = -1) {
   auto &r = obj<PointVect>(positions);
-  sameSize(r.size(), rows);
+  sameSize(r.size(), rows < 0 ? r.size() : rows);
   return r;
 }
-// An improper torsion lists its four atoms, the atomic number of the centre and whether it is a C bound to O.
-static const IVV &impropers(H h) {
-  auto &v = obj<IVV>(h);
-  for (auto &i : v)
-    if (i.size() < 6) throw std::invalid_argument("An improper torsion needs six values");
+// The first k entries of each list are atom indices below n.
+static const IVV &atoms(const IVV &v, size_t n, size_t k) {
+  for (auto &x : v)
+    for (size_t i = 0; i < k; ++i)
+      if (i >= x.size() || x[i] < 0 || size_t(x[i]) >= n) throw std::out_of_range("Atom index out of range");
   return v;
 }
-static ForceFields::CrystalFF::CrystalFFDetails details(H bonds, H angles, H torsions, H torsionAngles, H improper,
-                                                        H atomNums) {
+// An improper torsion lists its four atoms, the atomic number of the centre and whether it is a C bound to O.
+static const IVV &impropers(H h, size_t n, H atomNums) {
+  if (obj<std::vector<int>>(atomNums).size() != n) throw std::invalid_argument("Each atom needs its atomic number");
+  for (auto &i : obj<IVV>(h))
+    if (i.size() < 6) throw std::invalid_argument("An improper torsion needs six values");
+  return atoms(obj<IVV>(h), n, 4);
+}
+static ForceFields::CrystalFF::CrystalFFDetails details(size_t n, H bonds, H angles, H torsions, H torsionAngles,
+                                                        H improper, H atomNums) {
   ForceFields::CrystalFF::CrystalFFDetails d;
-  if (bonds) d.bonds = obj<Bonds>(bonds), d.angles = obj<IVV>(angles);
-  if (torsions) d.expTorsionAtoms = obj<IVV>(torsions);
+  d.bonds = obj<Bonds>(bonds);
+  for (auto &b : d.bonds) atoms({{b.first, b.second}}, n, 2);
+  d.angles = atoms(obj<IVV>(angles), n, 3);
+  d.expTorsionAtoms = atoms(obj<IVV>(torsions), n, 4);
   if (torsionAngles) d.expTorsionAngles = obj<TorsionAngles>(torsionAngles);
-  if (improper) d.improperAtoms = impropers(improper);
+  if (improper) d.improperAtoms = impropers(improper, n, atomNums);
   d.atomNums = obj<std::vector<int>>(atomNums);
   d.boundsMatForceScaling = 1.0;
-  if (d.expTorsionAtoms.size() != d.expTorsionAngles.size())
-    throw std::invalid_argument("Each torsion needs its angles");
+  if (d.expTorsionAtoms.size() != d.expTorsionAngles.size()) throw std::invalid_argument("Each torsion needs its angles");
   return d;
 }
 
@@ -81,14 +95,14 @@ RDK_EXPORT void CSharp_delete_DistanceGeom(H h) { delete static_cast<DistanceGeo
 
 #define EMBED(N, PARAMS, ...) \
   FN(int, DistanceGeom_EmbedMolecule__SWIG_##N, PARAMS, -1, return DGeomHelpers::EmbedMolecule(sp<ROMol>(m), ##__VA_ARGS__))
-EMBED(0, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j, U k, U l, U n, U o, D p), a, b, c, d, e, f, g, coordMap(h), i, j, k, l, n, o, p)
-EMBED(1, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j, U k, U l, U n, U o), a, b, c, d, e, f, g, coordMap(h), i, j, k, l, n, o)
-EMBED(2, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j, U k, U l, U n), a, b, c, d, e, f, g, coordMap(h), i, j, k, l, n)
-EMBED(3, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j, U k, U l), a, b, c, d, e, f, g, coordMap(h), i, j, k, l)
-EMBED(4, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j, U k), a, b, c, d, e, f, g, coordMap(h), i, j, k)
-EMBED(5, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j), a, b, c, d, e, f, g, coordMap(h), i, j)
-EMBED(6, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i), a, b, c, d, e, f, g, coordMap(h), i)
-EMBED(7, (H m, U a, int b, U c, U d, D e, U f, U g, H h), a, b, c, d, e, f, g, coordMap(h))
+EMBED(0, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j, U k, U l, U n, U o, D p), a, b, c, d, e, f, g, coordMap(h, m), i, j, k, l, n, o, p)
+EMBED(1, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j, U k, U l, U n, U o), a, b, c, d, e, f, g, coordMap(h, m), i, j, k, l, n, o)
+EMBED(2, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j, U k, U l, U n), a, b, c, d, e, f, g, coordMap(h, m), i, j, k, l, n)
+EMBED(3, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j, U k, U l), a, b, c, d, e, f, g, coordMap(h, m), i, j, k, l)
+EMBED(4, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j, U k), a, b, c, d, e, f, g, coordMap(h, m), i, j, k)
+EMBED(5, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j), a, b, c, d, e, f, g, coordMap(h, m), i, j)
+EMBED(6, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i), a, b, c, d, e, f, g, coordMap(h, m), i)
+EMBED(7, (H m, U a, int b, U c, U d, D e, U f, U g, H h), a, b, c, d, e, f, g, coordMap(h, m))
 EMBED(8, (H m, U a, int b, U c, U d, D e, U f, U g), a, b, c, d, e, f, g)
 EMBED(9, (H m, U a, int b, U c, U d, D e, U f), a, b, c, d, e, f)
 EMBED(10, (H m, U a, int b, U c, U d, D e), a, b, c, d, e)
@@ -102,14 +116,14 @@ EMBED(16, (H m, H p), obj<EmbedParameters>(p))
 #define EMBED_CONFS(N, PARAMS, ...)                                   \
   FN(H, DistanceGeom_EmbedMultipleConfs__SWIG_##N, PARAMS, nullptr, \
      return new INT_VECT(DGeomHelpers::EmbedMultipleConfs(sp<ROMol>(m), ##__VA_ARGS__)))
-EMBED_CONFS(0, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l, U n, U o, U p, U q, D r), a, b, c, d, e, f, g, h, i, coordMap(j), k, l, n, o, p, q, r)
-EMBED_CONFS(1, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l, U n, U o, U p, U q), a, b, c, d, e, f, g, h, i, coordMap(j), k, l, n, o, p, q)
-EMBED_CONFS(2, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l, U n, U o, U p), a, b, c, d, e, f, g, h, i, coordMap(j), k, l, n, o, p)
-EMBED_CONFS(3, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l, U n, U o), a, b, c, d, e, f, g, h, i, coordMap(j), k, l, n, o)
-EMBED_CONFS(4, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l, U n), a, b, c, d, e, f, g, h, i, coordMap(j), k, l, n)
-EMBED_CONFS(5, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l), a, b, c, d, e, f, g, h, i, coordMap(j), k, l)
-EMBED_CONFS(6, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k), a, b, c, d, e, f, g, h, i, coordMap(j), k)
-EMBED_CONFS(7, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j), a, b, c, d, e, f, g, h, i, coordMap(j))
+EMBED_CONFS(0, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l, U n, U o, U p, U q, D r), a, b, c, d, e, f, g, h, i, coordMap(j, m), k, l, n, o, p, q, r)
+EMBED_CONFS(1, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l, U n, U o, U p, U q), a, b, c, d, e, f, g, h, i, coordMap(j, m), k, l, n, o, p, q)
+EMBED_CONFS(2, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l, U n, U o, U p), a, b, c, d, e, f, g, h, i, coordMap(j, m), k, l, n, o, p)
+EMBED_CONFS(3, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l, U n, U o), a, b, c, d, e, f, g, h, i, coordMap(j, m), k, l, n, o)
+EMBED_CONFS(4, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l, U n), a, b, c, d, e, f, g, h, i, coordMap(j, m), k, l, n)
+EMBED_CONFS(5, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l), a, b, c, d, e, f, g, h, i, coordMap(j, m), k, l)
+EMBED_CONFS(6, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k), a, b, c, d, e, f, g, h, i, coordMap(j, m), k)
+EMBED_CONFS(7, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j), a, b, c, d, e, f, g, h, i, coordMap(j, m))
 EMBED_CONFS(8, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i), a, b, c, d, e, f, g, h, i)
 EMBED_CONFS(9, (H m, U a, U b, int c, U d, U e, D f, U g, U h), a, b, c, d, e, f, g, h)
 EMBED_CONFS(10, (H m, U a, U b, int c, U d, U e, D f, U g), a, b, c, d, e, f, g)
@@ -162,10 +176,10 @@ INITIAL(computeInitialCoords__SWIG_6, (H d, H p, H r), obj<double_source_type>(r
 INITIAL3(0, (H d, H p, U a, U z), a, z)
 INITIAL3(1, (H d, H p, U a), a)
 INITIAL3(2, (H d, H p))
-FN(U, computeRandomCoords__SWIG_0, (H p, D b, int s), 0, return DistGeom::computeRandomCoords(obj<PointVect>(p), b, s))
-FN(U, computeRandomCoords__SWIG_1, (H p, D b), 0, return DistGeom::computeRandomCoords(obj<PointVect>(p), b))
+FN(U, computeRandomCoords__SWIG_0, (H p, D b, int s), 0, return DistGeom::computeRandomCoords(points(p), b, s))
+FN(U, computeRandomCoords__SWIG_1, (H p, D b), 0, return DistGeom::computeRandomCoords(points(p), b))
 FN(U, computeRandomCoords__SWIG_2, (H p, D b, H r), 0,
-   return DistGeom::computeRandomCoords(obj<PointVect>(p), b, obj<double_source_type>(r)))
+   return DistGeom::computeRandomCoords(points(p), b, obj<double_source_type>(r)))
 
 // The distance-geometry force field; a null set of chiral centres is an empty one.
 #define DG_FIELD(N, PARAMS, ...)                                                                              \
@@ -178,11 +192,11 @@ DG_FIELD(2, (H b, H p, H c, D w, D f), w, f)
 DG_FIELD(3, (H b, H p, H c, D w), w)
 DG_FIELD(4, (H b, H p, H c))
 FN(H, construct3DForceField, (H b, H p, H x, H y, H t, H a, H i, H n), nullptr, auto &m = obj<BM>(b);
-   auto v = pointers(p, m); return DistGeom::construct3DForceField(m, v, details(x, y, t, a, i, n)))
+   auto v = pointers(p, m); return DistGeom::construct3DForceField(m, v, details(v.size(), x, y, t, a, i, n)))
 FN(H, constructPlain3DForceField, (H b, H p, H x, H y, H t, H a, H n), nullptr, auto &m = obj<BM>(b);
-   auto v = pointers(p, m); return DistGeom::constructPlain3DForceField(m, v, details(x, y, t, a, nullptr, n)))
+   auto v = pointers(p, m); return DistGeom::constructPlain3DForceField(m, v, details(v.size(), x, y, t, a, nullptr, n)))
 FN(H, construct3DImproperForceField, (H b, H p, H i, H n), nullptr, auto &m = obj<BM>(b); auto v = pointers(p, m);
-   return DistGeom::construct3DImproperForceField(m, v, impropers(i), obj<std::vector<int>>(n)))
+   return DistGeom::construct3DImproperForceField(m, v, impropers(i, v.size(), n), obj<std::vector<int>>(n)))
 
 RDK_EXPORT void CSharp_delete_ForceField(H h) { delete static_cast<FF *>(h); }
 FN(void, ForceField_initialize, (H h), , obj<FF>(h).initialize())

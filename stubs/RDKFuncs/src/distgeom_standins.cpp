@@ -1,7 +1,7 @@
-// Weak stand-ins for entry points of other areas that the geometry tests read their results through (and M_PI,
-// which RDKFuncs reads when first used): a
-// molecule's conformers and atoms, the containers of paths and queries, UFF parameters and fingerprints.
-// The owning areas' own definitions replace them when merged; this file may then be deleted.
+// Weak stand-ins for entry points of other areas that the geometry tests read their results through: a
+// molecule's conformers and atoms, the containers of paths and queries, UFF parameters, fingerprints, and M_PI,
+// which RDKFuncs reads when first used. The owning areas' own definitions replace them when merged; this file
+// may then be deleted.
 #include "distgeom.h"
 #include <DataStructs/SparseIntVect.h>
 #include <ForceField/UFF/Params.h>
