@@ -142,10 +142,12 @@ namespace GraphMolWrap.Tests
             var defs = new StringMolMap();
             RDKFuncs.parseQueryDefText("// name\tsmarts\nAcid\tC(=O)[OH]\nAmine\t[NX3;H2]\n", defs);
             Assert.Equal(2, defs.Count);
+            Assert.True(defs.ContainsKey("acid"));
             string path = Path.GetTempFileName();
             File.WriteAllText(path, "# comment\nEster,C(=O)O[#6]\n");
             var fromFile = new StringMolMap();
             RDKFuncs.parseQueryDefFile(path, fromFile, false, ",", "#");
+            File.Delete(path);
             Assert.True(fromFile.ContainsKey("Ester"));
 
             var byMapNumber = new StringMolMap();
@@ -179,7 +181,7 @@ namespace GraphMolWrap.Tests
             Transform3D shift = RDKFuncs.computeCanonicalTransform(conf, new Point3D(5, 0, 0));
             RDKFuncs.transformMolsAtoms(mol, shift);
             Assert.Equal(length, RDKFuncs.getBondLength(conf, 1, 2), 6);
-            Assert.Equal(-5.0, Math.Abs(RDKFuncs.computeCentroid(conf, false).x) * -1, 1);
+            Assert.Equal(5.0, Math.Abs(RDKFuncs.computeCentroid(conf, false).x), 1);
             RDKFuncs.canonicalizeConformer(conf);
             Assert.Equal(0.0, RDKFuncs.computeCentroid(conf).y, 6);
             RDKFuncs.transformAtom(mol.getAtomWithIdx(0), shift);
