@@ -5,26 +5,9 @@
 #include <GraphMol/ChemTransforms/ChemTransforms.h>
 #include <GraphMol/ChemTransforms/MolFragmenter.h>
 #include <GraphMol/Conformer.h>
+#include <GraphMol/MolTransforms/MolTransforms.h>
 #include <GraphMol/Substruct/SubstructMatch.h>
 
-// MolTransforms.h needs Eigen, which no served package of the build has; these are its declarations.
-namespace MolTransforms {
-void transformMolsAtoms(ROMol *mol, RDGeom::Transform3D &tform);
-void transformAtom(Atom *atom, RDGeom::Transform3D &tform);
-RDGeom::Point3D computeCentroid(const Conformer &conf, bool ignoreHs = true, const std::vector<double> *weights = nullptr);
-RDGeom::Transform3D *computeCanonicalTransform(const Conformer &conf, const RDGeom::Point3D *center = nullptr,
-                                               bool normalizeCovar = false, bool ignoreHs = true);
-void transformConformer(Conformer &conf, const RDGeom::Transform3D &trans);
-void canonicalizeConformer(Conformer &conf, const RDGeom::Point3D *center = nullptr, bool normalizeCovar = false,
-                           bool ignoreHs = true);
-void canonicalizeMol(ROMol &mol, bool normalizeCovar = false, bool ignoreHs = true);
-double getBondLength(const Conformer &conf, unsigned int i, unsigned int j);
-void setBondLength(Conformer &conf, unsigned int i, unsigned int j, double value);
-double getAngleRad(const Conformer &conf, unsigned int i, unsigned int j, unsigned int k);
-void setAngleRad(Conformer &conf, unsigned int i, unsigned int j, unsigned int k, double value);
-double getDihedralRad(const Conformer &conf, unsigned int i, unsigned int j, unsigned int k, unsigned int l);
-void setDihedralRad(Conformer &conf, unsigned int i, unsigned int j, unsigned int k, unsigned int l, double value);
-}  // namespace MolTransforms
 
 using namespace MolTransforms;
 using rdkfuncs::share;
