@@ -1,7 +1,7 @@
 // Conventions that every entry point of the native RDKFuncs library follows.
 // - Each entry point is `RDK_EXPORT <type> CSharp_<NAME>(...)`; C# bool crosses as unsigned int,
 //   string as const char* (in) or a string made by managedString (out), a handle as void*.
-// - A C++ exception never crosses the boundary: the body stands between RDK_TRY and RDK_CATCH(value),
+// - A C++ exception never crosses the boundary: the body stands between RDK_TRY and RDK_CATCH(value) (ENTRY),
 //   which sets a pending managed exception with the message and returns value.
 // - Handles of ROMol, RWMol, Atom, Bond, QueryAtom and QueryBond point at a heap boost::shared_ptr to the
 //   object (sp, share, borrow); every other handle points at the object itself (obj).
@@ -24,6 +24,12 @@ void setApplicationException(const char *message);
 void setArgumentNullException(const char *message);
 void setArgumentOutOfRangeException(const char *message);
 char *managedString(const std::string &text);
+
+// A string handed in; null is refused.
+inline std::string text(const char *s) {
+  if (!s) throw NullHandle("Attempt to pass a null string");
+  return s;
+}
 
 // The object behind a smart-pointer handle.
 template <class T>
@@ -83,4 +89,11 @@ void *upcast(void *handle) {
   catch (...) {                                                \
     rdkfuncs::setApplicationException("Unknown native error"); \
     return value;                                              \
+  }
+
+// One entry point CSharp_<NAME>: its body runs between RDK_TRY and RDK_CATCH(FAIL).
+#define ENTRY(RET, NAME, PARAMS, FAIL, ...) \
+  RDK_EXPORT RET CSharp_##NAME PARAMS {     \
+    RDK_TRY __VA_ARGS__;                    \
+    RDK_CATCH(FAIL)                         \
   }

@@ -90,11 +90,11 @@ static ForceFields::CrystalFF::CrystalFFDetails details(size_t n, H bonds, H ang
 
 // DistanceGeom: a holder of static calls.
 struct DistanceGeom {};
-FN(H, new_DistanceGeom, (), nullptr, return new DistanceGeom())
+ENTRY(H, new_DistanceGeom, (), nullptr, return new DistanceGeom())
 RDK_EXPORT void CSharp_delete_DistanceGeom(H h) { delete static_cast<DistanceGeom *>(h); }
 
 #define EMBED(N, PARAMS, ...) \
-  FN(int, DistanceGeom_EmbedMolecule__SWIG_##N, PARAMS, -1, return DGeomHelpers::EmbedMolecule(sp<ROMol>(m), ##__VA_ARGS__))
+  ENTRY(int, DistanceGeom_EmbedMolecule__SWIG_##N, PARAMS, -1, return DGeomHelpers::EmbedMolecule(sp<ROMol>(m), ##__VA_ARGS__))
 EMBED(0, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j, U k, U l, U n, U o, D p), a, b, c, d, e, f, g, coordMap(h, m), i, j, k, l, n, o, p)
 EMBED(1, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j, U k, U l, U n, U o), a, b, c, d, e, f, g, coordMap(h, m), i, j, k, l, n, o)
 EMBED(2, (H m, U a, int b, U c, U d, D e, U f, U g, H h, D i, U j, U k, U l, U n), a, b, c, d, e, f, g, coordMap(h, m), i, j, k, l, n)
@@ -114,7 +114,7 @@ EMBED(15, (H m))
 EMBED(16, (H m, H p), obj<EmbedParameters>(p))
 
 #define EMBED_CONFS(N, PARAMS, ...)                                   \
-  FN(H, DistanceGeom_EmbedMultipleConfs__SWIG_##N, PARAMS, nullptr, \
+  ENTRY(H, DistanceGeom_EmbedMultipleConfs__SWIG_##N, PARAMS, nullptr, \
      return new INT_VECT(DGeomHelpers::EmbedMultipleConfs(sp<ROMol>(m), ##__VA_ARGS__)))
 EMBED_CONFS(0, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l, U n, U o, U p, U q, D r), a, b, c, d, e, f, g, h, i, coordMap(j, m), k, l, n, o, p, q, r)
 EMBED_CONFS(1, (H m, U a, U b, int c, U d, U e, D f, U g, U h, D i, H j, D k, U l, U n, U o, U p, U q), a, b, c, d, e, f, g, h, i, coordMap(j, m), k, l, n, o, p, q)
@@ -136,32 +136,32 @@ EMBED_CONFS(16, (H m, U a), a)
 EMBED_CONFS(17, (H m))
 EMBED_CONFS(18, (H m, U a, H p), a, obj<EmbedParameters>(p))
 
-FN(void, DistanceGeom_SetTopolBounds__SWIG_0, (H m, H b, U a, U c), , DGeomHelpers::setTopolBounds(sp<ROMol>(m), unowned(b), a, c))
-FN(void, DistanceGeom_SetTopolBounds__SWIG_1, (H m, H b, U a), , DGeomHelpers::setTopolBounds(sp<ROMol>(m), unowned(b), a))
-FN(void, DistanceGeom_SetTopolBounds__SWIG_2, (H m, H b), , DGeomHelpers::setTopolBounds(sp<ROMol>(m), unowned(b)))
-FN(void, setTopolBounds__SWIG_0, (H m, H b, U a, U c), , DGeomHelpers::setTopolBounds(sp<ROMol>(m), boundsPtr(b), a, c))
-FN(void, setTopolBounds__SWIG_1, (H m, H b, U a), , DGeomHelpers::setTopolBounds(sp<ROMol>(m), boundsPtr(b), a))
-FN(void, setTopolBounds__SWIG_2, (H m, H b), , DGeomHelpers::setTopolBounds(sp<ROMol>(m), boundsPtr(b)))
+ENTRY(void, DistanceGeom_SetTopolBounds__SWIG_0, (H m, H b, U a, U c), , DGeomHelpers::setTopolBounds(sp<ROMol>(m), unowned(b), a, c))
+ENTRY(void, DistanceGeom_SetTopolBounds__SWIG_1, (H m, H b, U a), , DGeomHelpers::setTopolBounds(sp<ROMol>(m), unowned(b), a))
+ENTRY(void, DistanceGeom_SetTopolBounds__SWIG_2, (H m, H b), , DGeomHelpers::setTopolBounds(sp<ROMol>(m), unowned(b)))
+ENTRY(void, setTopolBounds__SWIG_0, (H m, H b, U a, U c), , DGeomHelpers::setTopolBounds(sp<ROMol>(m), boundsPtr(b), a, c))
+ENTRY(void, setTopolBounds__SWIG_1, (H m, H b, U a), , DGeomHelpers::setTopolBounds(sp<ROMol>(m), boundsPtr(b), a))
+ENTRY(void, setTopolBounds__SWIG_2, (H m, H b), , DGeomHelpers::setTopolBounds(sp<ROMol>(m), boundsPtr(b)))
 #define TOPOL(N, PARAMS, ...)                                                                                  \
-  FN(void, setTopolBounds__SWIG_##N, PARAMS, ,                                                                 \
+  ENTRY(void, setTopolBounds__SWIG_##N, PARAMS, ,                                                                 \
      DGeomHelpers::setTopolBounds(sp<ROMol>(m), boundsPtr(b), obj<Bonds>(x), obj<IVV>(y), ##__VA_ARGS__))
 TOPOL(3, (H m, H b, H x, H y, U a, U c), a, c)
 TOPOL(4, (H m, H b, H x, H y, U a), a)
 TOPOL(5, (H m, H b, H x, H y))
-FN(void, initBoundsMat__SWIG_0, (H b, D l, D u), , DGeomHelpers::initBoundsMat(&obj<BM>(b), l, u))
-FN(void, initBoundsMat__SWIG_1, (H b, D l), , DGeomHelpers::initBoundsMat(&obj<BM>(b), l))
-FN(void, initBoundsMat__SWIG_2, (H b), , DGeomHelpers::initBoundsMat(&obj<BM>(b)))
-FN(U, triangleSmoothBounds__SWIG_0, (H b, D t), 0, return DistGeom::triangleSmoothBounds(&obj<BM>(b), t))
-FN(U, triangleSmoothBounds__SWIG_1, (H b), 0, return DistGeom::triangleSmoothBounds(&obj<BM>(b)))
-FN(U, triangleSmoothBounds__SWIG_2, (H b, D t), 0, return DistGeom::triangleSmoothBounds(boundsPtr(b), t))
-FN(U, triangleSmoothBounds__SWIG_3, (H b), 0, return DistGeom::triangleSmoothBounds(boundsPtr(b)))
+ENTRY(void, initBoundsMat__SWIG_0, (H b, D l, D u), , DGeomHelpers::initBoundsMat(&obj<BM>(b), l, u))
+ENTRY(void, initBoundsMat__SWIG_1, (H b, D l), , DGeomHelpers::initBoundsMat(&obj<BM>(b), l))
+ENTRY(void, initBoundsMat__SWIG_2, (H b), , DGeomHelpers::initBoundsMat(&obj<BM>(b)))
+ENTRY(U, triangleSmoothBounds__SWIG_0, (H b, D t), 0, return DistGeom::triangleSmoothBounds(&obj<BM>(b), t))
+ENTRY(U, triangleSmoothBounds__SWIG_1, (H b), 0, return DistGeom::triangleSmoothBounds(&obj<BM>(b)))
+ENTRY(U, triangleSmoothBounds__SWIG_2, (H b, D t), 0, return DistGeom::triangleSmoothBounds(boundsPtr(b), t))
+ENTRY(U, triangleSmoothBounds__SWIG_3, (H b), 0, return DistGeom::triangleSmoothBounds(boundsPtr(b)))
 
-FN(D, pickRandomDistMat__SWIG_0, (H b, H d, int s), 0, return DistGeom::pickRandomDistMat(obj<BM>(b), obj<DSM>(d), s))
-FN(D, pickRandomDistMat__SWIG_1, (H b, H d), 0, return DistGeom::pickRandomDistMat(obj<BM>(b), obj<DSM>(d)))
-FN(D, pickRandomDistMat__SWIG_2, (H b, H d, H r), 0,
+ENTRY(D, pickRandomDistMat__SWIG_0, (H b, H d, int s), 0, return DistGeom::pickRandomDistMat(obj<BM>(b), obj<DSM>(d), s))
+ENTRY(D, pickRandomDistMat__SWIG_1, (H b, H d), 0, return DistGeom::pickRandomDistMat(obj<BM>(b), obj<DSM>(d)))
+ENTRY(D, pickRandomDistMat__SWIG_2, (H b, H d, H r), 0,
    return DistGeom::pickRandomDistMat(obj<BM>(b), obj<DSM>(d), obj<double_source_type>(r)))
 #define INITIAL(NAME, PARAMS, ...) \
-  FN(U, NAME, PARAMS, 0, auto &m = obj<DSM>(d); return DistGeom::computeInitialCoords(m, points(p, m.numRows()), ##__VA_ARGS__))
+  ENTRY(U, NAME, PARAMS, 0, auto &m = obj<DSM>(d); return DistGeom::computeInitialCoords(m, points(p, m.numRows()), ##__VA_ARGS__))
 INITIAL(computeInitialCoords__SWIG_0, (H d, H p, U a, U z, int s), a, z, s)
 INITIAL(computeInitialCoords__SWIG_1, (H d, H p, U a, U z), a, z)
 INITIAL(computeInitialCoords__SWIG_2, (H d, H p, U a), a)
@@ -170,20 +170,20 @@ INITIAL(computeInitialCoords__SWIG_4, (H d, H p, H r, U a, U z), obj<double_sour
 INITIAL(computeInitialCoords__SWIG_5, (H d, H p, H r, U a), obj<double_source_type>(r), a)
 INITIAL(computeInitialCoords__SWIG_6, (H d, H p, H r), obj<double_source_type>(r))
 #define INITIAL3(N, PARAMS, ...)                                                                          \
-  FN(U, DistanceGeom_ComputeInitialCoords__SWIG_##N, PARAMS, 0, auto &m = obj<DSM>(d); RDGeom::PointPtrVect v; \
+  ENTRY(U, DistanceGeom_ComputeInitialCoords__SWIG_##N, PARAMS, 0, auto &m = obj<DSM>(d); RDGeom::PointPtrVect v; \
      for (auto &x : obj<P3V>(p)) v.push_back(&x);                                                         \
      sameSize(v.size(), m.numRows()); return DistGeom::computeInitialCoords(m, v, ##__VA_ARGS__))
 INITIAL3(0, (H d, H p, U a, U z), a, z)
 INITIAL3(1, (H d, H p, U a), a)
 INITIAL3(2, (H d, H p))
-FN(U, computeRandomCoords__SWIG_0, (H p, D b, int s), 0, return DistGeom::computeRandomCoords(points(p), b, s))
-FN(U, computeRandomCoords__SWIG_1, (H p, D b), 0, return DistGeom::computeRandomCoords(points(p), b))
-FN(U, computeRandomCoords__SWIG_2, (H p, D b, H r), 0,
+ENTRY(U, computeRandomCoords__SWIG_0, (H p, D b, int s), 0, return DistGeom::computeRandomCoords(points(p), b, s))
+ENTRY(U, computeRandomCoords__SWIG_1, (H p, D b), 0, return DistGeom::computeRandomCoords(points(p), b))
+ENTRY(U, computeRandomCoords__SWIG_2, (H p, D b, H r), 0,
    return DistGeom::computeRandomCoords(points(p), b, obj<double_source_type>(r)))
 
 // The distance-geometry force field; a null set of chiral centres is an empty one.
 #define DG_FIELD(N, PARAMS, ...)                                                                              \
-  FN(H, DistanceGeom_ConstructForceField__SWIG_##N, PARAMS, nullptr, static const DistGeom::VECT_CHIRALSET none; \
+  ENTRY(H, DistanceGeom_ConstructForceField__SWIG_##N, PARAMS, nullptr, static const DistGeom::VECT_CHIRALSET none; \
      auto &m = obj<BM>(b);                                                                                    \
      return DistGeom::constructForceField(m, points(p, m.numRows()), c ? obj<DistGeom::VECT_CHIRALSET>(c) : none, ##__VA_ARGS__))
 DG_FIELD(0, (H b, H p, H c, D w, D f, H e, D t), w, f, static_cast<std::map<std::pair<int, int>, double> *>(e), t)
@@ -191,23 +191,23 @@ DG_FIELD(1, (H b, H p, H c, D w, D f, H e), w, f, static_cast<std::map<std::pair
 DG_FIELD(2, (H b, H p, H c, D w, D f), w, f)
 DG_FIELD(3, (H b, H p, H c, D w), w)
 DG_FIELD(4, (H b, H p, H c))
-FN(H, construct3DForceField, (H b, H p, H x, H y, H t, H a, H i, H n), nullptr, auto &m = obj<BM>(b);
+ENTRY(H, construct3DForceField, (H b, H p, H x, H y, H t, H a, H i, H n), nullptr, auto &m = obj<BM>(b);
    auto v = pointers(p, m); return DistGeom::construct3DForceField(m, v, details(v.size(), x, y, t, a, i, n)))
-FN(H, constructPlain3DForceField, (H b, H p, H x, H y, H t, H a, H n), nullptr, auto &m = obj<BM>(b);
+ENTRY(H, constructPlain3DForceField, (H b, H p, H x, H y, H t, H a, H n), nullptr, auto &m = obj<BM>(b);
    auto v = pointers(p, m); return DistGeom::constructPlain3DForceField(m, v, details(v.size(), x, y, t, a, nullptr, n)))
-FN(H, construct3DImproperForceField, (H b, H p, H i, H n), nullptr, auto &m = obj<BM>(b); auto v = pointers(p, m);
+ENTRY(H, construct3DImproperForceField, (H b, H p, H i, H n), nullptr, auto &m = obj<BM>(b); auto v = pointers(p, m);
    return DistGeom::construct3DImproperForceField(m, v, impropers(i, v.size(), n), obj<std::vector<int>>(n)))
 
 RDK_EXPORT void CSharp_delete_ForceField(H h) { delete static_cast<FF *>(h); }
-FN(void, ForceField_initialize, (H h), , obj<FF>(h).initialize())
-FN(int, ForceField_minimize, (H h, U n), -1, return obj<FF>(h).minimize(n))
-FN(D, ForceField_calcEnergy, (H h), 0, return obj<FF>(h).calcEnergy())
+ENTRY(void, ForceField_initialize, (H h), , obj<FF>(h).initialize())
+ENTRY(int, ForceField_minimize, (H h, U n), -1, return obj<FF>(h).minimize(n))
+ENTRY(D, ForceField_calcEnergy, (H h), 0, return obj<FF>(h).calcEnergy())
 
 // EmbedParameters; KDG, ETDG and ETKDG are copies that the caller may change.
 RDK_EXPORT void CSharp_delete_EmbedParameters(H h) { delete static_cast<EmbedParameters *>(h); }
-FN(H, new_EmbedParameters, (), nullptr, return new EmbedParameters())
-FN(void, EmbedParameters_randomSeed_set, (H h, int s), , obj<EmbedParameters>(h).randomSeed = s)
-FN(int, EmbedParameters_randomSeed_get, (H h), 0, return obj<EmbedParameters>(h).randomSeed)
+ENTRY(H, new_EmbedParameters, (), nullptr, return new EmbedParameters())
+ENTRY(void, EmbedParameters_randomSeed_set, (H h, int s), , obj<EmbedParameters>(h).randomSeed = s)
+ENTRY(int, EmbedParameters_randomSeed_get, (H h), 0, return obj<EmbedParameters>(h).randomSeed)
 RDK_EXPORT H CSharp_KDG_get() {
   static EmbedParameters p = DGeomHelpers::KDG;
   return &p;
@@ -223,24 +223,24 @@ RDK_EXPORT H CSharp_ETKDG_get() {
 
 // BoundsMatrix and DoubleSymmMatrix.
 RDK_EXPORT void CSharp_delete_BoundsMatrix(H h) { delete static_cast<BM *>(h); }
-FN(H, new_BoundsMatrix, (U n), nullptr, return static_cast<BM *>(new SharedBounds(n)))
-FN(D, BoundsMatrix_getUpperBound, (H h, U i, U j), 0, return obj<BM>(h).getUpperBound(i, j))
-FN(void, BoundsMatrix_setLowerBound, (H h, U i, U j, D v), , obj<BM>(h).setLowerBound(i, j, v))
-FN(H, BoundsMatrix_getSharedPtr, (H h), nullptr, return &static_cast<SharedBounds &>(obj<BM>(h)).self)
+ENTRY(H, new_BoundsMatrix, (U n), nullptr, return static_cast<BM *>(new SharedBounds(n)))
+ENTRY(D, BoundsMatrix_getUpperBound, (H h, U i, U j), 0, return obj<BM>(h).getUpperBound(i, j))
+ENTRY(void, BoundsMatrix_setLowerBound, (H h, U i, U j, D v), , obj<BM>(h).setLowerBound(i, j, v))
+ENTRY(H, BoundsMatrix_getSharedPtr, (H h), nullptr, return &static_cast<SharedBounds &>(obj<BM>(h)).self)
 RDK_EXPORT void CSharp_delete_DoubleSymmMatrix(H h) { delete static_cast<DSM *>(h); }
-FN(H, new_DoubleSymmMatrix, (U n), nullptr, return new DSM(n, 0.0))
-FN(D, DoubleSymmMatrix_getVal, (H h, U i, U j), 0, return obj<DSM>(h).getVal(i, j))
+ENTRY(H, new_DoubleSymmMatrix, (U n), nullptr, return new DSM(n, 0.0))
+ENTRY(D, DoubleSymmMatrix_getVal, (H h, U i, U j), 0, return obj<DSM>(h).getVal(i, j))
 
 // Point_Vect holds copies of the points added to it; Int_Point3D_Map, and the members of Point3D.
 RDK_EXPORT void CSharp_delete_Point_Vect(H h) { delete static_cast<PointVect *>(h); }
-FN(H, new_Point_Vect, (), nullptr, return new PointVect())
-FN(U, Point_Vect_size, (H h), 0, return obj<PointVect>(h).size())
-FN(void, Point_Vect_add, (H h, H p), , auto &v = obj<PointVect>(h); v.push_back(new RDGeom::Point3D(obj<RDGeom::Point3D>(p))))
-FN(H, Point_Vect_get, (H h, int i), nullptr, return static_cast<RDGeom::Point3D *>(obj<PointVect>(h).at(i)))
+ENTRY(H, new_Point_Vect, (), nullptr, return new PointVect())
+ENTRY(U, Point_Vect_size, (H h), 0, return obj<PointVect>(h).size())
+ENTRY(void, Point_Vect_add, (H h, H p), , auto &v = obj<PointVect>(h); v.push_back(new RDGeom::Point3D(obj<RDGeom::Point3D>(p))))
+ENTRY(H, Point_Vect_get, (H h, int i), nullptr, return static_cast<RDGeom::Point3D *>(obj<PointVect>(h).at(i)))
 RDK_EXPORT void CSharp_delete_Int_Point3D_Map(H h) { delete static_cast<CoordMap *>(h); }
-FN(H, new_Int_Point3D_Map, (), nullptr, return new CoordMap())
-FN(void, Int_Point3D_Map_Add, (H h, int k, H p), , obj<CoordMap>(h)[k] = obj<RDGeom::Point3D>(p))
-FN(H, new_Point3D, (D x, D y, D z), nullptr, return new RDGeom::Point3D(x, y, z))
-FN(D, Point3D_x_get, (H h), 0, return obj<RDGeom::Point3D>(h).x)
-FN(D, Point3D_y_get, (H h), 0, return obj<RDGeom::Point3D>(h).y)
-FN(D, Point3D_z_get, (H h), 0, return obj<RDGeom::Point3D>(h).z)
+ENTRY(H, new_Int_Point3D_Map, (), nullptr, return new CoordMap())
+ENTRY(void, Int_Point3D_Map_Add, (H h, int k, H p), , obj<CoordMap>(h)[k] = obj<RDGeom::Point3D>(p))
+ENTRY(H, new_Point3D, (D x, D y, D z), nullptr, return new RDGeom::Point3D(x, y, z))
+ENTRY(D, Point3D_x_get, (H h), 0, return obj<RDGeom::Point3D>(h).x)
+ENTRY(D, Point3D_y_get, (H h), 0, return obj<RDGeom::Point3D>(h).y)
+ENTRY(D, Point3D_z_get, (H h), 0, return obj<RDGeom::Point3D>(h).z)

@@ -9,9 +9,3 @@ typedef void *H;
 typedef unsigned int U;
 typedef double D;
 
-// One entry point: its C# name, its parameters, the value it returns on an error, then its body.
-#define FN(RET, NAME, PARAMS, FAIL, ...) \
-  RDK_EXPORT RET CSharp_##NAME PARAMS {  \
-    RDK_TRY __VA_ARGS__;                 \
-    RDK_CATCH(FAIL)                      \
-  }

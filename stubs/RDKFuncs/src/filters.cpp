@@ -60,34 +60,34 @@ static std::string unhex(const char *text) {
   return bytes;
 }
 
-#define ENTRY(RET, NAME, PARAMS, FAIL, ...)                       \
+#define METHOD(RET, NAME, PARAMS, FAIL, ...)                      \
   RDK_EXPORT RET CSharp_FilterCatalogEntry_##NAME PARAMS {        \
     RDK_TRY auto &e = obj<FilterCatalogEntry>(h);                 \
     return __VA_ARGS__;                                           \
     RDK_CATCH(FAIL)                                               \
   }
 #define TEXT(S) std::string(S ? S : "")
-ENTRY(unsigned int, isValid, (void *h), 0, e.isValid())
-ENTRY(char *, getDescription, (void *h), nullptr, rdkfuncs::managedString(e.getDescription()))
-ENTRY(void, setDescription, (void *h, const char *d), , e.setDescription(TEXT(d)))
-ENTRY(void *, getPropList, (void *h), nullptr, new STR_VECT(e.getPropList()))
-ENTRY(unsigned int, hasProp__SWIG_0, (void *h, const char *k), 0, e.hasProp(TEXT(k)))
-ENTRY(void, clearProp__SWIG_0, (void *h, const char *k), , e.clearProp(TEXT(k)))
-ENTRY(char *, getProp, (void *h, const char *k), nullptr, rdkfuncs::managedString(e.getProp<std::string>(TEXT(k))))
-ENTRY(void *, getProps__SWIG_0, (void *h), nullptr, &e.getProps())
-ENTRY(void, setProps, (void *h, void *d), , e.setProps(obj<Dict>(d)))
-ENTRY(unsigned int, hasFilterMatch, (void *h, void *m), 0, e.hasFilterMatch(sp<ROMol>(m)))
-ENTRY(unsigned int, getFilterMatches__SWIG_0, (void *h, void *m, void *v), 0,
+METHOD(unsigned int, isValid, (void *h), 0, e.isValid())
+METHOD(char *, getDescription, (void *h), nullptr, rdkfuncs::managedString(e.getDescription()))
+METHOD(void, setDescription, (void *h, const char *d), , e.setDescription(TEXT(d)))
+METHOD(void *, getPropList, (void *h), nullptr, new STR_VECT(e.getPropList()))
+METHOD(unsigned int, hasProp__SWIG_0, (void *h, const char *k), 0, e.hasProp(TEXT(k)))
+METHOD(void, clearProp__SWIG_0, (void *h, const char *k), , e.clearProp(TEXT(k)))
+METHOD(char *, getProp, (void *h, const char *k), nullptr, rdkfuncs::managedString(e.getProp<std::string>(TEXT(k))))
+METHOD(void *, getProps__SWIG_0, (void *h), nullptr, &e.getProps())
+METHOD(void, setProps, (void *h, void *d), , e.setProps(obj<Dict>(d)))
+METHOD(unsigned int, hasFilterMatch, (void *h, void *m), 0, e.hasFilterMatch(sp<ROMol>(m)))
+METHOD(unsigned int, getFilterMatches__SWIG_0, (void *h, void *m, void *v), 0,
       e.getFilterMatches(sp<ROMol>(m), obj<FilterMatches>(v)))
-ENTRY(void *, getFilterMatches__SWIG_1, (void *h, void *m), nullptr, [&] {
+METHOD(void *, getFilterMatches__SWIG_1, (void *h, void *m), nullptr, [&] {
   auto v = std::make_unique<FilterMatches>();
   e.getFilterMatches(sp<ROMol>(m), *v);
   return (void *)v.release();
 }())
-ENTRY(char *, Serialize, (void *h), nullptr, rdkfuncs::managedString(hex(e.Serialize())))
-ENTRY(void, initFromString, (void *h, const char *t), , e.initFromString(unhex(t)))
-ENTRY(void, toStream, (void *h, void *s), , e.toStream(obj<std::ostream>(s)))
-ENTRY(void, initFromStream, (void *h, void *s), , e.initFromStream(obj<std::istream>(s)))
+METHOD(char *, Serialize, (void *h), nullptr, rdkfuncs::managedString(hex(e.Serialize())))
+METHOD(void, initFromString, (void *h, const char *t), , e.initFromString(unhex(t)))
+METHOD(void, toStream, (void *h, void *s), , e.toStream(obj<std::ostream>(s)))
+METHOD(void, initFromStream, (void *h, void *s), , e.initFromStream(obj<std::istream>(s)))
 
 // The string streams that toStream writes to and initFromStream reads from: one std::stringstream, seen as
 // an ostream and as an istream.

@@ -15,27 +15,27 @@ typedef const UFF::AtomicParams *P;
 
 static P params(H h) { return &obj<UFF::AtomicParams>(h); }
 
-FN(D, calcBondRestLength, (D o, H a, H b), 0, return UFF::Utils::calcBondRestLength(o, params(a), params(b)))
-FN(D, calcBondForceConstant, (D r, H a, H b), 0, return UFF::Utils::calcBondForceConstant(r, params(a), params(b)))
-FN(D, calcAngleForceConstant, (D t, D o, D p, H a, H b, H c), 0,
+ENTRY(D, calcBondRestLength, (D o, H a, H b), 0, return UFF::Utils::calcBondRestLength(o, params(a), params(b)))
+ENTRY(D, calcBondForceConstant, (D r, H a, H b), 0, return UFF::Utils::calcBondForceConstant(r, params(a), params(b)))
+ENTRY(D, calcAngleForceConstant, (D t, D o, D p, H a, H b, H c), 0,
    return UFF::Utils::calcAngleForceConstant(t, o, p, params(a), params(b), params(c)))
-FN(void, calcAngleBendGrad, (H r, H d, H g, H e, H c, H s), ,
+ENTRY(void, calcAngleBendGrad, (H r, H d, H g, H e, H c, H s), ,
    UFF::Utils::calcAngleBendGrad(&obj<Point3D>(r), &obj<D>(d), &obj<D *>(g), obj<D>(e), obj<D>(c), obj<D>(s)))
-FN(D, calcNonbondedMinimum, (H a, H b), 0, return UFF::Utils::calcNonbondedMinimum(params(a), params(b)))
-FN(D, calcNonbondedDepth, (H a, H b), 0, return UFF::Utils::calcNonbondedDepth(params(a), params(b)))
-FN(D, calculateCosTorsion, (H a, H b, H c, H d), 0,
+ENTRY(D, calcNonbondedMinimum, (H a, H b), 0, return UFF::Utils::calcNonbondedMinimum(params(a), params(b)))
+ENTRY(D, calcNonbondedDepth, (H a, H b), 0, return UFF::Utils::calcNonbondedDepth(params(a), params(b)))
+ENTRY(D, calculateCosTorsion, (H a, H b, H c, H d), 0,
    return UFF::Utils::calculateCosTorsion(obj<Point3D>(a), obj<Point3D>(b), obj<Point3D>(c), obj<Point3D>(d)))
-FN(void, calcTorsionGrad, (H r, H t, H d, H g, H s, H c), ,
+ENTRY(void, calcTorsionGrad, (H r, H t, H d, H g, H s, H c), ,
    UFF::Utils::calcTorsionGrad(&obj<Point3D>(r), &obj<Point3D>(t), &obj<D>(d), &obj<D *>(g), obj<D>(s), obj<D>(c)))
-FN(D, equation17, (D o, H a, H b), 0, return UFF::Utils::equation17(o, params(a), params(b)))
-FN(U, isInGroup6, (int n), 0, return UFF::Utils::isInGroup6(n))
-FN(D, calculateCosY, (H a, H b, H c, H d), 0,
+ENTRY(D, equation17, (D o, H a, H b), 0, return UFF::Utils::equation17(o, params(a), params(b)))
+ENTRY(U, isInGroup6, (int n), 0, return UFF::Utils::isInGroup6(n))
+ENTRY(D, calculateCosY, (H a, H b, H c, H d), 0,
    return UFF::Utils::calculateCosY(obj<Point3D>(a), obj<Point3D>(b), obj<Point3D>(c), obj<Point3D>(d)))
-FN(H, calcInversionCoefficientsAndForceConstant, (int n, U o), nullptr,
+ENTRY(H, calcInversionCoefficientsAndForceConstant, (int n, U o), nullptr,
    return new boost::tuple<D, D, D, D>(UFF::Utils::calcInversionCoefficientsAndForceConstant(n, o)))
 
-FN(U, isDoubleZero, (D x), 0, return UFF::isDoubleZero(x))
-FN(void, clipToOne, (H x), , UFF::clipToOne(obj<D>(x)))
+ENTRY(U, isDoubleZero, (D x), 0, return UFF::isDoubleZero(x))
+ENTRY(void, clipToOne, (H x), , UFF::clipToOne(obj<D>(x)))
 RDK_EXPORT D CSharp_DEG2RAD_get() { return UFF::DEG2RAD; }
 RDK_EXPORT D CSharp_RAD2DEG_get() { return UFF::RAD2DEG; }
 RDK_EXPORT D CSharp_lambda_get() { return UFF::Params::lambda; }

@@ -1,5 +1,5 @@
 // Entry points of RDKFuncs.4.cs and RDKFuncs.5.cs: sanitizing, hydrogens, rings, graph measures and fragments.
-#include "molops.h"
+#include "common.h"
 #include <GraphMol/MolOps.h>
 #include <GraphMol/atomic_data.h>
 #include <cmath>
@@ -22,75 +22,72 @@ static void sanitize(void *m, void *failed, unsigned int ops) {
   unsigned int local = 0;
   MolOps::sanitizeMol(RW, failed ? obj<unsigned int>(failed) : local, ops);
 }
-VOID_ENTRY(sanitizeMol__SWIG_0, (void *m, void *f, unsigned int ops), sanitize(m, f, ops))
-VOID_ENTRY(sanitizeMol__SWIG_1, (void *m, void *f), sanitize(m, f, MolOps::SANITIZE_ALL))
-VOID_ENTRY(sanitizeMol__SWIG_2, (void *m), MolOps::sanitizeMol(RW))
+ENTRY(void, sanitizeMol__SWIG_0, (void *m, void *f, unsigned int ops), , sanitize(m, f, ops))
+ENTRY(void, sanitizeMol__SWIG_1, (void *m, void *f), , sanitize(m, f, MolOps::SANITIZE_ALL))
+ENTRY(void, sanitizeMol__SWIG_2, (void *m), , MolOps::sanitizeMol(RW))
 
-VOID_ENTRY(Kekulize__SWIG_0, (void *m, unsigned int mark, unsigned int n), MolOps::Kekulize(RW, mark, n))
-VOID_ENTRY(Kekulize__SWIG_1, (void *m, unsigned int mark), MolOps::Kekulize(RW, mark))
-VOID_ENTRY(Kekulize__SWIG_2, (void *m), MolOps::Kekulize(RW))
+ENTRY(void, Kekulize__SWIG_0, (void *m, unsigned int mark, unsigned int n), , MolOps::Kekulize(RW, mark, n))
+ENTRY(void, Kekulize__SWIG_1, (void *m, unsigned int mark), , MolOps::Kekulize(RW, mark))
+ENTRY(void, Kekulize__SWIG_2, (void *m), , MolOps::Kekulize(RW))
 
 static int aromaticity(void *m, int model, void *f) {
   if (model == MolOps::AROMATICITY_CUSTOM && !f) throw std::invalid_argument("AROMATICITY_CUSTOM needs a function");
   return MolOps::setAromaticity(RW, MolOps::AromaticityModel(model), reinterpret_cast<int (*)(RWMol &)>(f));
 }
-ENTRY(int, setAromaticity__SWIG_0, (void *m, int model, void *f), aromaticity(m, model, f), 0)
-ENTRY(int, setAromaticity__SWIG_1, (void *m, int model), aromaticity(m, model, nullptr), 0)
-ENTRY(int, setAromaticity__SWIG_2, (void *m), aromaticity(m, 0, nullptr), 0)
+ENTRY(int, setAromaticity__SWIG_0, (void *m, int model, void *f), 0, return aromaticity(m, model, f))
+ENTRY(int, setAromaticity__SWIG_1, (void *m, int model), 0, return aromaticity(m, model, nullptr))
+ENTRY(int, setAromaticity__SWIG_2, (void *m), 0, return aromaticity(m, 0, nullptr))
 
-VOID_ENTRY(cleanUp, (void *m), MolOps::cleanUp(RW))
-VOID_ENTRY(assignRadicals, (void *m), MolOps::assignRadicals(RW))
-VOID_ENTRY(adjustHs, (void *m), MolOps::adjustHs(RW))
-VOID_ENTRY(setConjugation, (void *m), MolOps::setConjugation(RO))
-VOID_ENTRY(setHybridization, (void *m), MolOps::setHybridization(RO))
-VOID_ENTRY(fastFindRings, (void *m), MolOps::fastFindRings(RO))
+ENTRY(void, cleanUp, (void *m), , MolOps::cleanUp(RW))
+ENTRY(void, assignRadicals, (void *m), , MolOps::assignRadicals(RW))
+ENTRY(void, adjustHs, (void *m), , MolOps::adjustHs(RW))
+ENTRY(void, setConjugation, (void *m), , MolOps::setConjugation(RO))
+ENTRY(void, setHybridization, (void *m), , MolOps::setHybridization(RO))
+ENTRY(void, fastFindRings, (void *m), , MolOps::fastFindRings(RO))
 
-ENTRY(void *, addHs__SWIG_0, (void *m, unsigned int e, unsigned int c, void *o),
-      share(MolOps::addHs(RO, e, c, OPT(UIntVect, o))), nullptr)
-ENTRY(void *, addHs__SWIG_1, (void *m, unsigned int e, unsigned int c), share(MolOps::addHs(RO, e, c)), nullptr)
-ENTRY(void *, addHs__SWIG_2, (void *m, unsigned int e), share(MolOps::addHs(RO, e)), nullptr)
-ENTRY(void *, addHs__SWIG_3, (void *m), share(MolOps::addHs(RO)), nullptr)
-VOID_ENTRY(addHs__SWIG_4, (void *m, unsigned int e, unsigned int c, void *o), MolOps::addHs(RW, e, c, OPT(UIntVect, o)))
-VOID_ENTRY(addHs__SWIG_5, (void *m, unsigned int e, unsigned int c), MolOps::addHs(RW, e, c))
-VOID_ENTRY(addHs__SWIG_6, (void *m, unsigned int e), MolOps::addHs(RW, e))
-VOID_ENTRY(addHs__SWIG_7, (void *m), MolOps::addHs(RW))
+ENTRY(void *, addHs__SWIG_0, (void *m, unsigned int e, unsigned int c, void *o), nullptr, return share(MolOps::addHs(RO, e, c, OPT(UIntVect, o))))
+ENTRY(void *, addHs__SWIG_1, (void *m, unsigned int e, unsigned int c), nullptr, return share(MolOps::addHs(RO, e, c)))
+ENTRY(void *, addHs__SWIG_2, (void *m, unsigned int e), nullptr, return share(MolOps::addHs(RO, e)))
+ENTRY(void *, addHs__SWIG_3, (void *m), nullptr, return share(MolOps::addHs(RO)))
+ENTRY(void, addHs__SWIG_4, (void *m, unsigned int e, unsigned int c, void *o), , MolOps::addHs(RW, e, c, OPT(UIntVect, o)))
+ENTRY(void, addHs__SWIG_5, (void *m, unsigned int e, unsigned int c), , MolOps::addHs(RW, e, c))
+ENTRY(void, addHs__SWIG_6, (void *m, unsigned int e), , MolOps::addHs(RW, e))
+ENTRY(void, addHs__SWIG_7, (void *m), , MolOps::addHs(RW))
 
-ENTRY(void *, removeHs__SWIG_0, (void *m, unsigned int i, unsigned int u, unsigned int s),
-      share(MolOps::removeHs(RO, i, u, s)), nullptr)
-ENTRY(void *, removeHs__SWIG_1, (void *m, unsigned int i, unsigned int u), share(MolOps::removeHs(RO, i, u)), nullptr)
-ENTRY(void *, removeHs__SWIG_2, (void *m, unsigned int i), share(MolOps::removeHs(RO, i)), nullptr)
-ENTRY(void *, removeHs__SWIG_3, (void *m), share(MolOps::removeHs(RO)), nullptr)
-VOID_ENTRY(removeHs__SWIG_4, (void *m, unsigned int i, unsigned int u, unsigned int s), MolOps::removeHs(RW, i, u, s))
-VOID_ENTRY(removeHs__SWIG_5, (void *m, unsigned int i, unsigned int u), MolOps::removeHs(RW, i, u))
-VOID_ENTRY(removeHs__SWIG_6, (void *m, unsigned int i), MolOps::removeHs(RW, i))
-VOID_ENTRY(removeHs__SWIG_7, (void *m), MolOps::removeHs(RW))
+ENTRY(void *, removeHs__SWIG_0, (void *m, unsigned int i, unsigned int u, unsigned int s), nullptr, return share(MolOps::removeHs(RO, i, u, s)))
+ENTRY(void *, removeHs__SWIG_1, (void *m, unsigned int i, unsigned int u), nullptr, return share(MolOps::removeHs(RO, i, u)))
+ENTRY(void *, removeHs__SWIG_2, (void *m, unsigned int i), nullptr, return share(MolOps::removeHs(RO, i)))
+ENTRY(void *, removeHs__SWIG_3, (void *m), nullptr, return share(MolOps::removeHs(RO)))
+ENTRY(void, removeHs__SWIG_4, (void *m, unsigned int i, unsigned int u, unsigned int s), , MolOps::removeHs(RW, i, u, s))
+ENTRY(void, removeHs__SWIG_5, (void *m, unsigned int i, unsigned int u), , MolOps::removeHs(RW, i, u))
+ENTRY(void, removeHs__SWIG_6, (void *m, unsigned int i), , MolOps::removeHs(RW, i))
+ENTRY(void, removeHs__SWIG_7, (void *m), , MolOps::removeHs(RW))
 
-ENTRY(void *, mergeQueryHs__SWIG_0, (void *m, unsigned int u), share(MolOps::mergeQueryHs(RO, u)), nullptr)
-ENTRY(void *, mergeQueryHs__SWIG_1, (void *m), share(MolOps::mergeQueryHs(RO)), nullptr)
-VOID_ENTRY(mergeQueryHs__SWIG_2, (void *m, unsigned int u), MolOps::mergeQueryHs(RW, u))
-VOID_ENTRY(mergeQueryHs__SWIG_3, (void *m), MolOps::mergeQueryHs(RW))
+ENTRY(void *, mergeQueryHs__SWIG_0, (void *m, unsigned int u), nullptr, return share(MolOps::mergeQueryHs(RO, u)))
+ENTRY(void *, mergeQueryHs__SWIG_1, (void *m), nullptr, return share(MolOps::mergeQueryHs(RO)))
+ENTRY(void, mergeQueryHs__SWIG_2, (void *m, unsigned int u), , MolOps::mergeQueryHs(RW, u))
+ENTRY(void, mergeQueryHs__SWIG_3, (void *m), , MolOps::mergeQueryHs(RW))
 
 typedef MolOps::AdjustQueryParameters AdjustParams;
-ENTRY(void *, adjustQueryProperties__SWIG_0, (void *m, void *p),
-      share(MolOps::adjustQueryProperties(RO, OPT(AdjustParams, p))), nullptr)
-ENTRY(void *, adjustQueryProperties__SWIG_1, (void *m), share(MolOps::adjustQueryProperties(RO)), nullptr)
-VOID_ENTRY(adjustQueryProperties__SWIG_2, (void *m, void *p), MolOps::adjustQueryProperties(RW, OPT(AdjustParams, p)))
-VOID_ENTRY(adjustQueryProperties__SWIG_3, (void *m), MolOps::adjustQueryProperties(RW))
+ENTRY(void *, adjustQueryProperties__SWIG_0, (void *m, void *p), nullptr, return share(MolOps::adjustQueryProperties(RO, OPT(AdjustParams, p))))
+ENTRY(void *, adjustQueryProperties__SWIG_1, (void *m), nullptr, return share(MolOps::adjustQueryProperties(RO)))
+ENTRY(void, adjustQueryProperties__SWIG_2, (void *m, void *p), , MolOps::adjustQueryProperties(RW, OPT(AdjustParams, p)))
+ENTRY(void, adjustQueryProperties__SWIG_3, (void *m), , MolOps::adjustQueryProperties(RW))
 RDK_EXPORT void *CSharp_new_AdjustQueryParameters() { return new AdjustParams(); }
 RDK_EXPORT void CSharp_delete_AdjustQueryParameters(void *h) { delete OPT(AdjustParams, h); }
 #define PARAM(NAME, TYPE)                                                                        \
-  VOID_ENTRY(AdjustQueryParameters_##NAME##_set, (void *h, TYPE v), obj<AdjustParams>(h).NAME = v) \
-  ENTRY(TYPE, AdjustQueryParameters_##NAME##_get, (void *h), obj<AdjustParams>(h).NAME, 0)
+  ENTRY(void, AdjustQueryParameters_##NAME##_set, (void *h, TYPE v), , obj<AdjustParams>(h).NAME = v) \
+  ENTRY(TYPE, AdjustQueryParameters_##NAME##_get, (void *h), 0, return obj<AdjustParams>(h).NAME)
 PARAM(adjustDegree, unsigned int)
 
-ENTRY(void *, renumberAtoms, (void *m, void *o), share(MolOps::renumberAtoms(RO, obj<UIntVect>(o))), nullptr)
+ENTRY(void *, renumberAtoms, (void *m, void *o), nullptr, return share(MolOps::renumberAtoms(RO, obj<UIntVect>(o))))
 
-ENTRY(int, findSSSR__SWIG_0, (void *m, void *r), MolOps::findSSSR(RO, obj<IntVectVect>(r)), 0)
-ENTRY(int, findSSSR__SWIG_2, (void *m), MolOps::findSSSR(RO), 0)
-ENTRY(int, symmetrizeSSSR__SWIG_0, (void *m, void *r), MolOps::symmetrizeSSSR(RO, obj<IntVectVect>(r)), 0)
-ENTRY(int, symmetrizeSSSR__SWIG_1, (void *m), MolOps::symmetrizeSSSR(RO), 0)
+ENTRY(int, findSSSR__SWIG_0, (void *m, void *r), 0, return MolOps::findSSSR(RO, obj<IntVectVect>(r)))
+ENTRY(int, findSSSR__SWIG_2, (void *m), 0, return MolOps::findSSSR(RO))
+ENTRY(int, symmetrizeSSSR__SWIG_0, (void *m, void *r), 0, return MolOps::symmetrizeSSSR(RO, obj<IntVectVect>(r)))
+ENTRY(int, symmetrizeSSSR__SWIG_1, (void *m), 0, return MolOps::symmetrizeSSSR(RO))
 
-#define ADJ(N, PARAMS, ARGS) ENTRY(void *, getAdjacencyMatrix__SWIG_##N, PARAMS, MolOps::getAdjacencyMatrix ARGS, nullptr)
+#define ADJ(N, PARAMS, ARGS) ENTRY(void *, getAdjacencyMatrix__SWIG_##N, PARAMS, nullptr, return MolOps::getAdjacencyMatrix ARGS)
 ADJ(0, (void *m, unsigned int b, int e, unsigned int f, const char *p, void *u),
     (RO, b, e, f, p, OPT(boost::dynamic_bitset<>, u)))
 ADJ(1, (void *m, unsigned int b, int e, unsigned int f, const char *p), (RO, b, e, f, p))
@@ -99,7 +96,7 @@ ADJ(3, (void *m, unsigned int b, int e), (RO, b, e))
 ADJ(4, (void *m, unsigned int b), (RO, b))
 ADJ(5, (void *m), (RO))
 
-#define DIST(N, PARAMS, ARGS) ENTRY(void *, getDistanceMat__SWIG_##N, PARAMS, MolOps::getDistanceMat ARGS, nullptr)
+#define DIST(N, PARAMS, ARGS) ENTRY(void *, getDistanceMat__SWIG_##N, PARAMS, nullptr, return MolOps::getDistanceMat ARGS)
 DIST(0, (void *m, unsigned int b, unsigned int w, unsigned int f, const char *p), (RO, b, w, f, p))
 DIST(1, (void *m, unsigned int b, unsigned int w, unsigned int f), (RO, b, w, f))
 DIST(2, (void *m, unsigned int b, unsigned int w), (RO, b, w))
@@ -110,18 +107,18 @@ DIST(5, (void *m, void *a, void *s, unsigned int b, unsigned int w), (RO, obj<st
 DIST(6, (void *m, void *a, void *s, unsigned int b), (RO, obj<std::vector<int>>(a), obj<BondVect>(s), b))
 DIST(7, (void *m, void *a, void *s), (RO, obj<std::vector<int>>(a), obj<BondVect>(s)))
 
-#define DIST3D(N, PARAMS, ARGS) ENTRY(void *, get3DDistanceMat__SWIG_##N, PARAMS, MolOps::get3DDistanceMat ARGS, nullptr)
+#define DIST3D(N, PARAMS, ARGS) ENTRY(void *, get3DDistanceMat__SWIG_##N, PARAMS, nullptr, return MolOps::get3DDistanceMat ARGS)
 DIST3D(0, (void *m, int c, unsigned int w, unsigned int f, const char *p), (RO, c, w, f, p))
 DIST3D(1, (void *m, int c, unsigned int w, unsigned int f), (RO, c, w, f))
 DIST3D(2, (void *m, int c, unsigned int w), (RO, c, w))
 DIST3D(3, (void *m, int c), (RO, c))
 DIST3D(4, (void *m), (RO))
 
-ENTRY(void *, getShortestPath, (void *m, int a, int b), new std::list<int>(MolOps::getShortestPath(RO, a, b)), nullptr)
+ENTRY(void *, getShortestPath, (void *m, int a, int b), nullptr, return new std::list<int>(MolOps::getShortestPath(RO, a, b)))
 
-ENTRY(unsigned int, getMolFrags__SWIG_0, (void *m, void *r), MolOps::getMolFrags(RO, obj<std::vector<int>>(r)), 0)
-ENTRY(unsigned int, getMolFrags__SWIG_1, (void *m, void *r), MolOps::getMolFrags(RO, obj<IntVectVect>(r)), 0)
-#define FRAGS(N, PARAMS, ARGS) ENTRY(void *, getMolFrags__SWIG_##N, PARAMS, new MOL_SPTR_VECT(MolOps::getMolFrags ARGS), nullptr)
+ENTRY(unsigned int, getMolFrags__SWIG_0, (void *m, void *r), 0, return MolOps::getMolFrags(RO, obj<std::vector<int>>(r)))
+ENTRY(unsigned int, getMolFrags__SWIG_1, (void *m, void *r), 0, return MolOps::getMolFrags(RO, obj<IntVectVect>(r)))
+#define FRAGS(N, PARAMS, ARGS) ENTRY(void *, getMolFrags__SWIG_##N, PARAMS, nullptr, return new MOL_SPTR_VECT(MolOps::getMolFrags ARGS))
 FRAGS(2, (void *m, unsigned int s, void *f, void *a, unsigned int c),
       (RO, s, OPT(std::vector<int>, f), OPT(IntVectVect, a), c))
 FRAGS(3, (void *m, unsigned int s, void *f, void *a), (RO, s, OPT(std::vector<int>, f), OPT(IntVectVect, a)))
@@ -168,17 +165,16 @@ static double balabanJ(void *m, bool useBO, bool force, void *path, bool cache) 
   if (cache) mol.setProp(common_properties::BalabanJ, res, true);
   return res;
 }
-ENTRY(double, computeBalabanJ__SWIG_0, (void *m, unsigned int b, unsigned int f, void *p, unsigned int c),
-      balabanJ(m, b, f, p, c), 0)
-ENTRY(double, computeBalabanJ__SWIG_1, (void *m, unsigned int b, unsigned int f, void *p), balabanJ(m, b, f, p, true), 0)
-ENTRY(double, computeBalabanJ__SWIG_2, (void *m, unsigned int b, unsigned int f), balabanJ(m, b, f, nullptr, true), 0)
-ENTRY(double, computeBalabanJ__SWIG_3, (void *m, unsigned int b), balabanJ(m, b, false, nullptr, true), 0)
-ENTRY(double, computeBalabanJ__SWIG_4, (void *m), balabanJ(m, true, false, nullptr, true), 0)
-ENTRY(double, computeBalabanJ__SWIG_5, (void *d, int nb, int n), balabanJ(OPT(double, d), nb, n), 0)
+ENTRY(double, computeBalabanJ__SWIG_0, (void *m, unsigned int b, unsigned int f, void *p, unsigned int c), 0, return balabanJ(m, b, f, p, c))
+ENTRY(double, computeBalabanJ__SWIG_1, (void *m, unsigned int b, unsigned int f, void *p), 0, return balabanJ(m, b, f, p, true))
+ENTRY(double, computeBalabanJ__SWIG_2, (void *m, unsigned int b, unsigned int f), 0, return balabanJ(m, b, f, nullptr, true))
+ENTRY(double, computeBalabanJ__SWIG_3, (void *m, unsigned int b), 0, return balabanJ(m, b, false, nullptr, true))
+ENTRY(double, computeBalabanJ__SWIG_4, (void *m), 0, return balabanJ(m, true, false, nullptr, true))
+ENTRY(double, computeBalabanJ__SWIG_5, (void *d, int nb, int n), 0, return balabanJ(OPT(double, d), nb, n))
 
-ENTRY(int, getFormalCharge, (void *m), MolOps::getFormalCharge(RO), 0)
-ENTRY(int, countAtomElec, (void *a), MolOps::countAtomElec(&sp<Atom>(a)), 0)
-ENTRY(unsigned int, atomHasConjugatedBond, (void *a), MolOps::atomHasConjugatedBond(&sp<Atom>(a)), 0)
+ENTRY(int, getFormalCharge, (void *m), 0, return MolOps::getFormalCharge(RO))
+ENTRY(int, countAtomElec, (void *a), 0, return MolOps::countAtomElec(&sp<Atom>(a)))
+ENTRY(unsigned int, atomHasConjugatedBond, (void *a), 0, return MolOps::atomHasConjugatedBond(&sp<Atom>(a)))
 RDK_EXPORT int CSharp_ci_LOCAL_INF_get() { return ci_LOCAL_INF; }
 RDK_EXPORT char *CSharp_periodicTableAtomData_get() { return rdkfuncs::managedString(periodicTableAtomData); }
 RDK_EXPORT void *CSharp_isotopesAtomData_get() { return const_cast<std::string *>(isotopesAtomData); }
@@ -186,11 +182,11 @@ RDK_EXPORT double CSharp_electronMass_get() { return constants::electronMass; }
 
 // The plain values that the calls above read and write: an unsigned int, a vector of them, a list of ints.
 RDK_EXPORT void *CSharp_new_UInt() { return new unsigned int(0); }
-ENTRY(unsigned int, UInt_get, (void *h), obj<unsigned int>(h), 0)
-VOID_ENTRY(UInt_Vect_add, (void *h, unsigned int x), obj<UIntVect>(h).push_back(x))
-ENTRY(unsigned int, UInt_Vect_size, (void *h), obj<UIntVect>(h).size(), 0)
-ENTRY(unsigned int, UInt_Vect_get, (void *h, int i), obj<UIntVect>(h).at(i), 0)
+ENTRY(unsigned int, UInt_get, (void *h), 0, return obj<unsigned int>(h))
+ENTRY(void, UInt_Vect_add, (void *h, unsigned int x), , obj<UIntVect>(h).push_back(x))
+ENTRY(unsigned int, UInt_Vect_size, (void *h), 0, return obj<UIntVect>(h).size())
+ENTRY(unsigned int, UInt_Vect_get, (void *h, int i), 0, return obj<UIntVect>(h).at(i))
 RDK_EXPORT void *CSharp_new_Double() { return new double(0); }
-ENTRY(double, Double_get, (void *h), obj<double>(h), 0)
+ENTRY(double, Double_get, (void *h), 0, return obj<double>(h))
 RDK_EXPORT void *CSharp_new_Int() { return new int(0); }
-ENTRY(int, Int_get, (void *h), obj<int>(h), 0)
+ENTRY(int, Int_get, (void *h), 0, return obj<int>(h))

@@ -1,5 +1,5 @@
 // Entry points of RDKFuncs.2.cs and RDKFuncs.3.cs: atom-pair and topological-torsion fingerprints and codes.
-#include "molops.h"
+#include "common.h"
 #include <GraphMol/Fingerprints/AtomPairs.h>
 
 using namespace RDKit;
@@ -27,23 +27,22 @@ CONST(unsigned int, maxPathLen, maxPathLen)
 CONST(unsigned int, numAtomPairFingerprintBits, numAtomPairFingerprintBits)
 
 #define A(h) &sp<Atom>(h)
-ENTRY(unsigned int, getAtomCode__SWIG_0, (void *a, unsigned int b, unsigned int c), getAtomCode(A(a), b, c), 0)
-ENTRY(unsigned int, getAtomCode__SWIG_1, (void *a, unsigned int b), getAtomCode(A(a), b), 0)
-ENTRY(unsigned int, getAtomCode__SWIG_2, (void *a), getAtomCode(A(a)), 0)
-ENTRY(unsigned int, getAtomPairCode__SWIG_0, (unsigned int i, unsigned int j, unsigned int d, unsigned int c),
-      getAtomPairCode(i, j, d, c), 0)
-ENTRY(unsigned int, getAtomPairCode__SWIG_1, (unsigned int i, unsigned int j, unsigned int d), getAtomPairCode(i, j, d), 0)
+ENTRY(unsigned int, getAtomCode__SWIG_0, (void *a, unsigned int b, unsigned int c), 0, return getAtomCode(A(a), b, c))
+ENTRY(unsigned int, getAtomCode__SWIG_1, (void *a, unsigned int b), 0, return getAtomCode(A(a), b))
+ENTRY(unsigned int, getAtomCode__SWIG_2, (void *a), 0, return getAtomCode(A(a)))
+ENTRY(unsigned int, getAtomPairCode__SWIG_0, (unsigned int i, unsigned int j, unsigned int d, unsigned int c), 0, return getAtomPairCode(i, j, d, c))
+ENTRY(unsigned int, getAtomPairCode__SWIG_1, (unsigned int i, unsigned int j, unsigned int d), 0, return getAtomPairCode(i, j, d))
 static const UIntVect &codes(void *h) {
   if (obj<UIntVect>(h).empty()) throw std::invalid_argument("no atom codes");
   return obj<UIntVect>(h);
 }
-ENTRY(unsigned long long, getTopologicalTorsionCode__SWIG_0, (void *v, unsigned int c), getTopologicalTorsionCode(codes(v), c), 0)
-ENTRY(unsigned long long, getTopologicalTorsionCode__SWIG_1, (void *v), getTopologicalTorsionCode(codes(v)), 0)
+ENTRY(unsigned long long, getTopologicalTorsionCode__SWIG_0, (void *v, unsigned int c), 0, return getTopologicalTorsionCode(codes(v), c))
+ENTRY(unsigned long long, getTopologicalTorsionCode__SWIG_1, (void *v), 0, return getTopologicalTorsionCode(codes(v)))
 
 // The fingerprints: the molecule, then the arguments that each overload keeps; atom lists may be null.
 #define M sp<ROMol>(m)
 #define U(h) static_cast<const UIntVect *>(h)
-#define FP(N, NAME, PARAMS, ARGS) ENTRY(void *, NAME##__SWIG_##N, PARAMS, NAME ARGS, nullptr)
+#define FP(N, NAME, PARAMS, ARGS) ENTRY(void *, NAME##__SWIG_##N, PARAMS, nullptr, return NAME ARGS)
 #define L void *f, void *g, void *v
 #define LA U(f), U(g), U(v)
 typedef unsigned int u;
@@ -112,8 +111,8 @@ FP(7, getHashedTopologicalTorsionFingerprintAsBitVect, (void *m), (M))
 
 // What a caller reads from the sparse fingerprints.
 #define SIV(NAME, T, INDEX)                                                                   \
-  ENTRY(INDEX, NAME##_getLength, (void *h), obj<T>(h).getLength(), 0)            \
-  ENTRY(int, NAME##_getTotalVal, (void *h), obj<T>(h).getTotalVal(), 0)                       \
-  ENTRY(int, NAME##_getVal, (void *h, INDEX i), obj<T>(h).getVal(i), 0)
+  ENTRY(INDEX, NAME##_getLength, (void *h), 0, return obj<T>(h).getLength())            \
+  ENTRY(int, NAME##_getTotalVal, (void *h), 0, return obj<T>(h).getTotalVal())                       \
+  ENTRY(int, NAME##_getVal, (void *h, INDEX i), 0, return obj<T>(h).getVal(i))
 SIV(SparseIntVect32, SIV32, int)
 SIV(SparseIntVect64, SIV64, long long)

@@ -9,21 +9,12 @@ using rdkfuncs::obj;
 using rdkfuncs::share;
 using rdkfuncs::sp;
 
-// An entry point CSharp_<NAME> whose body runs between RDK_TRY and RDK_CATCH(FAIL).
-#define ENTRY(RET, NAME, PARAMS, FAIL, ...) \
-  RDK_EXPORT RET CSharp_##NAME PARAMS {     \
-    RDK_TRY __VA_ARGS__;                    \
-    RDK_CATCH(FAIL)                         \
-  }
 // An overload CSharp_ROMol_<NAME> that hands on to a helper taking the same arguments (the rest default).
 #define OVERLOAD(RET, NAME, HELPER, PARAMS, ...) \
   RDK_EXPORT RET CSharp_ROMol_##NAME PARAMS { return HELPER(__VA_ARGS__); }
 
 inline char *out(const std::string &s) { return rdkfuncs::managedString(s); }
-inline std::string text(const char *s) {
-  if (!s) throw rdkfuncs::NullHandle("Attempt to pass a null string");
-  return s;
-}
+using rdkfuncs::text;
 
 // An atom index of the molecule, or an IndexErrorException.
 inline unsigned int atomIdx(const ROMol &m, long i) {

@@ -1,5 +1,5 @@
 // Entry points of RDKFuncs.3.cs and RDKFuncs.4.cs: writing SMILES and SMARTS, and the canonical traversal.
-#include "molops.h"
+#include "common.h"
 #include <GraphMol/Canon.h>
 #include <GraphMol/QueryAtom.h>
 #include <GraphMol/QueryBond.h>
@@ -66,7 +66,7 @@ FRAG(7, (void *m, void *a, void *b, void *x), (sp<ROMol>(m), obj<IntVect>(a), V(
 FRAG(8, (void *m, void *a, void *b), (sp<ROMol>(m), obj<IntVect>(a), V(b)))
 FRAG(9, (void *m, void *a), (sp<ROMol>(m), obj<IntVect>(a)))
 
-ENTRY(unsigned int, inOrganicSubset, (int n), SmilesWrite::inOrganicSubset(n), 0)
+ENTRY(unsigned int, inOrganicSubset, (int n), 0, return SmilesWrite::inOrganicSubset(n))
 
 #define CANON(N, PARAMS, ARGS)                              \
   RDK_EXPORT void CSharp_canonicalizeFragment__SWIG_##N PARAMS { \

@@ -15,9 +15,9 @@ static const ROMol &mol(H h) { return sp<ROMol>(h); }
 static const PATH_TYPE &path(H h) { return obj<PATH_TYPE>(h); }
 
 #define LIST(NAME, N, PARAMS, ...) \
-  FN(H, NAME##__SWIG_##N, PARAMS, nullptr, return new PATH_LIST(NAME(mol(m), ##__VA_ARGS__)))
+  ENTRY(H, NAME##__SWIG_##N, PARAMS, nullptr, return new PATH_LIST(NAME(mol(m), ##__VA_ARGS__)))
 #define LIST_MAP(NAME, N, PARAMS, ...) \
-  FN(H, NAME##__SWIG_##N, PARAMS, nullptr, return new INT_PATH_LIST_MAP(NAME(mol(m), ##__VA_ARGS__)))
+  ENTRY(H, NAME##__SWIG_##N, PARAMS, nullptr, return new INT_PATH_LIST_MAP(NAME(mol(m), ##__VA_ARGS__)))
 LIST_MAP(findAllSubgraphsOfLengthsMtoN, 0, (H m, U a, U b, U h, int r), a, b, h, r)
 LIST_MAP(findAllSubgraphsOfLengthsMtoN, 1, (H m, U a, U b, U h), a, b, h)
 LIST_MAP(findAllSubgraphsOfLengthsMtoN, 2, (H m, U a, U b), a, b)
@@ -38,16 +38,16 @@ LIST_MAP(findAllPathsOfLengthsMtoN, 2, (H m, U a, U c, U b), a, c, b)
 LIST_MAP(findAllPathsOfLengthsMtoN, 3, (H m, U a, U c), a, c)
 LIST(uniquifyPaths, 0, (H m, H p, U o), obj<PATH_LIST>(p), o)
 LIST(uniquifyPaths, 1, (H m, H p), obj<PATH_LIST>(p))
-FN(H, findAtomEnvironmentOfRadiusN__SWIG_0, (H m, U r, U a, U h), nullptr,
+ENTRY(H, findAtomEnvironmentOfRadiusN__SWIG_0, (H m, U r, U a, U h), nullptr,
    return new PATH_TYPE(findAtomEnvironmentOfRadiusN(mol(m), r, a, h)))
-FN(H, findAtomEnvironmentOfRadiusN__SWIG_1, (H m, U r, U a), nullptr,
+ENTRY(H, findAtomEnvironmentOfRadiusN__SWIG_1, (H m, U r, U a), nullptr,
    return new PATH_TYPE(findAtomEnvironmentOfRadiusN(mol(m), r, a)))
-FN(H, calcPathDiscriminators, (H m, H p), nullptr, auto t = calcPathDiscriminators(mol(m), path(p));
+ENTRY(H, calcPathDiscriminators, (H m, H p), nullptr, auto t = calcPathDiscriminators(mol(m), path(p));
    return new PATH_TYPE{int(t.get<0>()), int(t.get<1>()), int(t.get<2>())})
-FN(H, bondListFromAtomList, (H m, H p), nullptr, return new PATH_TYPE(bondListFromAtomList(mol(m), path(p))))
-FN(H, pathToSubmol__SWIG_0, (H m, H p, U q, H a), nullptr, return share(pathToSubmol(mol(m), path(p), q, obj<IntMap>(a))))
-FN(H, pathToSubmol__SWIG_1, (H m, H p, U q), nullptr, return share(pathToSubmol(mol(m), path(p), q)))
-FN(H, pathToSubmol__SWIG_2, (H m, H p), nullptr, return share(pathToSubmol(mol(m), path(p))))
+ENTRY(H, bondListFromAtomList, (H m, H p), nullptr, return new PATH_TYPE(bondListFromAtomList(mol(m), path(p))))
+ENTRY(H, pathToSubmol__SWIG_0, (H m, H p, U q, H a), nullptr, return share(pathToSubmol(mol(m), path(p), q, obj<IntMap>(a))))
+ENTRY(H, pathToSubmol__SWIG_1, (H m, H p, U q), nullptr, return share(pathToSubmol(mol(m), path(p), q)))
+ENTRY(H, pathToSubmol__SWIG_2, (H m, H p), nullptr, return share(pathToSubmol(mol(m), path(p))))
 
 // pickFusedRings marks the rings it reached in done, which a null handle leaves to a local set.
 static void pickFused(int c, H m, H r, H d, int depth) {
@@ -60,20 +60,20 @@ static void pickFused(int c, H m, H r, H d, int depth) {
         throw std::out_of_range("Ring index out of range");
   RingUtils::pickFusedRings(c, map, obj<INT_VECT>(r), done, depth);
 }
-FN(void, pickFusedRings__SWIG_0, (int c, H m, H r, H d, int e), , pickFused(c, m, r, d, e))
-FN(void, pickFusedRings__SWIG_1, (int c, H m, H r, H d), , pickFused(c, m, r, d, 0))
-FN(void, makeRingNeighborMap__SWIG_0, (H b, H m, U s), ,
+ENTRY(void, pickFusedRings__SWIG_0, (int c, H m, H r, H d, int e), , pickFused(c, m, r, d, e))
+ENTRY(void, pickFusedRings__SWIG_1, (int c, H m, H r, H d), , pickFused(c, m, r, d, 0))
+ENTRY(void, makeRingNeighborMap__SWIG_0, (H b, H m, U s), ,
    RingUtils::makeRingNeighborMap(obj<VECT_INT_VECT>(b), obj<INT_INT_VECT_MAP>(m), s))
-FN(void, makeRingNeighborMap__SWIG_1, (H b, H m), , RingUtils::makeRingNeighborMap(obj<VECT_INT_VECT>(b), obj<INT_INT_VECT_MAP>(m)))
-FN(void, convertToBonds, (H a, H b, H m), , RingUtils::convertToBonds(obj<VECT_INT_VECT>(a), obj<VECT_INT_VECT>(b), mol(m)))
+ENTRY(void, makeRingNeighborMap__SWIG_1, (H b, H m), , RingUtils::makeRingNeighborMap(obj<VECT_INT_VECT>(b), obj<INT_INT_VECT_MAP>(m)))
+ENTRY(void, convertToBonds, (H a, H b, H m), , RingUtils::convertToBonds(obj<VECT_INT_VECT>(a), obj<VECT_INT_VECT>(b), mol(m)))
 
 RDK_EXPORT void CSharp_delete_Int_Int_Vect_Map(H h) { delete static_cast<INT_INT_VECT_MAP *>(h); }
-FN(H, new_Int_Int_Vect_Map, (), nullptr, return new INT_INT_VECT_MAP())
-FN(U, Int_Int_Vect_Map_size, (H h), 0, return obj<INT_INT_VECT_MAP>(h).size())
-FN(H, Int_Int_Vect_Map_get, (H h, int k), nullptr, return &obj<INT_INT_VECT_MAP>(h).at(k))
+ENTRY(H, new_Int_Int_Vect_Map, (), nullptr, return new INT_INT_VECT_MAP())
+ENTRY(U, Int_Int_Vect_Map_size, (H h), 0, return obj<INT_INT_VECT_MAP>(h).size())
+ENTRY(H, Int_Int_Vect_Map_get, (H h, int k), nullptr, return &obj<INT_INT_VECT_MAP>(h).at(k))
 
 #define SIMILARITY(NAME, N, TYPE, FUNCTION, PARAMS, ...) \
-  FN(D, NAME##__SWIG_##N, PARAMS, 0, return FUNCTION(obj<SparseIntVect<TYPE>>(a), obj<SparseIntVect<TYPE>>(b), ##__VA_ARGS__))
+  ENTRY(D, NAME##__SWIG_##N, PARAMS, 0, return FUNCTION(obj<SparseIntVect<TYPE>>(a), obj<SparseIntVect<TYPE>>(b), ##__VA_ARGS__))
 SIMILARITY(DiceSimilarity, 5, std::uint32_t, DiceSimilarity, (H a, H b))
 SIMILARITY(DiceSimilarity, 6, std::int32_t, DiceSimilarity, (H a, H b, U r, D o), r, o)
 SIMILARITY(DiceSimilarity, 7, std::int32_t, DiceSimilarity, (H a, H b, U r), r)
