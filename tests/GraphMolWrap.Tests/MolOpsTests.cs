@@ -9,12 +9,7 @@ namespace GraphMolWrap.Tests
         const uint All = 0xFFFFFFF, Cleanup = 0x1, Properties = 0x2, Kekulize = 0x8, Radicals = 0x10,
             Conjugation = 0x40, Hybridization = 0x80, AdjustHs = 0x200;
 
-        static RWMol Unsanitized(string smiles)
-        {
-            var supplier = new SmilesMolSupplier();
-            supplier.setData(smiles + " mol", " ", 0, 1, false, false);
-            return new RWMol(supplier.next());
-        }
+        static RWMol Unsanitized(string smiles) => new RWMol(Mols.Read(smiles, false));
 
         [Fact]
         public void SanitizeMolSaysWhichStepFailed()

@@ -5,10 +5,10 @@ namespace GraphMolWrap.Tests
     /// <summary>Molecules read the way the jobs read them: through SmilesMolSupplier.</summary>
     static class Mols
     {
-        public static ROMol Read(string smiles)
+        public static ROMol Read(string smiles, bool sanitize = true)
         {
             var supplier = new SmilesMolSupplier();
-            supplier.setData(smiles + " mol", " ", 0, 1, false);
+            supplier.setData(smiles + " mol", " ", 0, 1, false, sanitize);
             return supplier.next();
         }
     }

@@ -31,12 +31,18 @@ inline std::string text(const char *s) {
   return s;
 }
 
+// The shared pointer behind a smart-pointer handle.
+template <class T>
+boost::shared_ptr<T> &shared(void *handle) {
+  auto p = static_cast<boost::shared_ptr<T> *>(handle);
+  if (!p || !*p) throw NullHandle("Attempt to dereference a null handle");
+  return *p;
+}
+
 // The object behind a smart-pointer handle.
 template <class T>
 T &sp(void *handle) {
-  auto p = static_cast<boost::shared_ptr<T> *>(handle);
-  if (!p || !*p) throw NullHandle("Attempt to dereference a null handle");
-  return **p;
+  return *shared<T>(handle);
 }
 
 // The object behind a plain handle.

@@ -16,10 +16,6 @@ static int same(int x) { return x; }
 static void *listHandle(IntVectList &x) { return &x; }
 static const IntVectList &listIn(void *x) { return obj<IntVectList>(x); }
 static void *molHandle(const ROMOL_SPTR &x) { return new ROMOL_SPTR(x); }
-static ROMOL_SPTR molIn(void *x) {
-  rdkfuncs::sp<ROMol>(x);
-  return *static_cast<ROMOL_SPTR *>(x);
-}
 
 // Keys come in as KIN and go out as KOUT made by KRET; values come in as VIN, stored through VTO, and go out as
 // VOUT made by VRET. getitem of a missing key and Add of a present one throw std::out_of_range.
@@ -79,7 +75,7 @@ static ROMOL_SPTR molIn(void *x) {
 using rdkfuncs::managedString;
 MAP(Int_Int_Map, IntIntMap, int, int, same, int, same, int, same)
 MAP(Int_Int_Vect_List_Map, IntIntVectListMap, int, int, same, void *, listIn, void *, listHandle)
-MAP(StringMolMap, StringMolMap, const char *, char *, managedString, void *, molIn, void *, molHandle)
+MAP(StringMolMap, StringMolMap, const char *, char *, managedString, void *, rdkfuncs::shared<ROMol>, void *, molHandle)
 MAP(String_String_Map, StringStringMap, const char *, char *, managedString, const char *, std::string, char *,
     managedString)
 

@@ -24,10 +24,6 @@ typedef std::vector<std::vector<std::pair<unsigned int, std::string>>> Labels;
 #define RXN_UINT(NAME, PARAMS, EXPR) RXN_CALL(unsigned int, NAME, PARAMS, 0, return EXPR)
 #define R obj<Rxn>(h)
 
-static ROMOL_SPTR &molPtr(void *m) {
-  sp<ROMol>(m);
-  return *static_cast<ROMOL_SPTR *>(m);
-}
 static Rxn *fromBinary(const std::vector<int> &bytes) { return new Rxn(std::string(bytes.begin(), bytes.end())); }
 static std::vector<int> *toBinary(const Rxn &rxn) {
   std::string pkl;
@@ -49,9 +45,9 @@ RXN_NEW(new_ChemicalReaction__SWIG_0, (), new Rxn())
 RXN_NEW(new_ChemicalReaction__SWIG_1, (void *h), new Rxn(R))
 RXN_NEW(new_ChemicalReaction__SWIG_2, (const char *s), new Rxn(std::string(s)))
 
-RXN_UINT(ChemicalReaction_addReactantTemplate, (void *h, void *m), R.addReactantTemplate(molPtr(m)))
-RXN_UINT(ChemicalReaction_addAgentTemplate, (void *h, void *m), R.addAgentTemplate(molPtr(m)))
-RXN_UINT(ChemicalReaction_addProductTemplate, (void *h, void *m), R.addProductTemplate(molPtr(m)))
+RXN_UINT(ChemicalReaction_addReactantTemplate, (void *h, void *m), R.addReactantTemplate(rdkfuncs::shared<ROMol>(m)))
+RXN_UINT(ChemicalReaction_addAgentTemplate, (void *h, void *m), R.addAgentTemplate(rdkfuncs::shared<ROMol>(m)))
+RXN_UINT(ChemicalReaction_addProductTemplate, (void *h, void *m), R.addProductTemplate(rdkfuncs::shared<ROMol>(m)))
 RXN_UINT(ChemicalReaction_getNumReactantTemplates, (void *h), R.getNumReactantTemplates())
 RXN_UINT(ChemicalReaction_getNumProductTemplates, (void *h), R.getNumProductTemplates())
 RXN_UINT(ChemicalReaction_getNumAgentTemplates, (void *h), R.getNumAgentTemplates())
@@ -70,7 +66,7 @@ RXN_DO(ChemicalReaction_removeAgentTemplates__SWIG_1, (void *h), R.removeAgentTe
 
 RXN_NEW(ChemicalReaction_runReactants, (void *h, void *v), new Products(R.runReactants(obj<MOL_SPTR_VECT>(v))))
 RXN_NEW(ChemicalReaction_runReactant, (void *h, void *m, unsigned int i),
-        new Products(R.runReactant(molPtr(m), i)))
+        new Products(R.runReactant(rdkfuncs::shared<ROMol>(m), i)))
 
 #define TEMPLATES(KIND, GET)                                                                                     \
   RXN_NEW(ChemicalReaction_get##GET, (void *h), const_cast<MOL_SPTR_VECT *>(&R.get##GET()))                      \
@@ -99,9 +95,9 @@ RXN_NEW(ChemicalReaction_ReactionFromRxnFile, (const char *f), RxnFileToChemical
 RXN_TEXT(ChemicalReaction_ReactionToSmarts, (void *h), ChemicalReactionToRxnSmarts(R))
 RXN_TEXT(ChemicalReaction_ReactionToRxnBlock, (void *h), ChemicalReactionToRxnBlock(R))
 RXN_NEW(ChemicalReaction_ReduceProductToSideChains__SWIG_0, (void *m, unsigned int d),
-        rdkfuncs::share(reduceProductToSideChains(molPtr(m), d)))
+        rdkfuncs::share(reduceProductToSideChains(rdkfuncs::shared<ROMol>(m), d)))
 RXN_NEW(ChemicalReaction_ReduceProductToSideChains__SWIG_1, (void *m),
-        rdkfuncs::share(reduceProductToSideChains(molPtr(m))))
+        rdkfuncs::share(reduceProductToSideChains(rdkfuncs::shared<ROMol>(m))))
 RXN_NEW(ChemicalReaction_ToBinary, (void *h), toBinary(R))
 RXN_NEW(ChemicalReaction_RxnFromBinary, (void *v), fromBinary(obj<std::vector<int>>(v)))
 

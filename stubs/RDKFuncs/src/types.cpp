@@ -97,8 +97,7 @@ RDK_EXPORT void *CSharp_ROMol_Vect_get(void *h, int i) {
   RDK_CATCH(nullptr)
 }
 RDK_EXPORT void CSharp_ROMol_Vect_add(void *h, void *x) {
-  RDK_TRY sp<ROMol>(x);
-  obj<MOL_SPTR_VECT>(h).push_back(*static_cast<ROMOL_SPTR *>(x));
+  RDK_TRY obj<MOL_SPTR_VECT>(h).push_back(rdkfuncs::shared<ROMol>(x));
   RDK_CATCH()
 }
 
