@@ -47,6 +47,7 @@ namespace GraphMolWrap.Tests
             Assert.Equal(9u, ring.getOwningMol().getNumAtoms());
             ROMol radical = Mols.Read("C[CH2]"), pf5 = Mols.Read("FP(F)(F)(F)F"), sf6 = Mols.Read("FS(F)(F)(F)(F)F");
             Assert.Equal(1u, At(radical, 1).getNumRadicalElectrons());
+            Assert.Equal(4, At(radical, 1).numBondsPlusLonePairs());
             Assert.Equal(Atom.HybridizationType.SP3D, At(pf5, 1).getHybridization());
             Assert.Equal(Atom.HybridizationType.SP3D2, At(sf6, 1).getHybridization());
             GC.KeepAlive(new[] { mol, radical, pf5, sf6 });

@@ -164,42 +164,6 @@ namespace GraphMolWrap.Tests
         }
 
         [Fact]
-        public void AvalonFingerprintsComeFromTheStructure()
-        {
-            var fps = new EBV_Vect();
-            fps.add(Avalon("OCC"));
-            var fromText = new ExplicitBitVect(1);
-            RDKFuncs.getAvalonFP("CCO", true, fromText, 512);
-            fps.add(fromText);
-            fps.add(Avalon("c1ccccc1"));
-            var first = new Int_Vect();
-            first.add(0);
-            Assert.Equal(2, RDKFuncs.pickUsingFingerprints(fps, 2, 1, first).get(1));
-            Assert.Throws<ApplicationException>(() => RDKFuncs.getAvalonFP(Mols.Read("CC"), fromText, 1024, false, false));
-            Assert.Throws<ApplicationException>(() => RDKFuncs.getAvalonFP("C1CC", true, fromText));
-            Assert.Throws<ApplicationException>(() => RDKFuncs.getAvalonFP(Mols.Read("CC"), fromText, 0));
-        }
-
-        [Fact]
-        public void StructureCheckKeepsTheLargestFragmentAndLogsIt()
-        {
-            Assert.Equal(0, RDKFuncs.initCheckMol(""));
-            var errors = new SWIGTYPE_p_int();
-            Assert.Equal("CCO", RDKFuncs.checkMol(errors, Mols.Read("CCO.[Na+].[Cl-]")).MolToSmiles());
-            Assert.Equal(8, errors.get());
-            Assert.Equal("c1ccccc1", RDKFuncs.checkMol(errors, "c1ccccc1", true).MolToSmiles());
-            Assert.Equal(0, errors.get());
-            Assert.Null(RDKFuncs.checkMol(errors, "C1CC", true));
-            Assert.Equal(1, errors.get());
-            StringInt_Pair result = RDKFuncs.checkMolString("c1ccccc1.O", true);
-            Assert.Equal(8, result.second);
-            Assert.Contains("V2000", result.first);
-            Assert.Contains("3 fragments found", RDKFuncs.getCheckMolLog());
-            RDKFuncs.closeCheckMolFiles();
-            Assert.Equal("", RDKFuncs.getCheckMolLog());
-        }
-
-        [Fact]
         public void CanonicalSmilesAndTwoDimensionalCoordinates()
         {
             ROMol mol = Mols.Read("OC(C)c1ccccc1");

@@ -266,7 +266,16 @@ namespace GraphMolWrap.Tests
             Assert.False(RDKFuncs.isAtomAromatic(oxygen));
             Assert.NotNull(RDKFuncs.makeMHAtomQuery());
             Assert.NotNull(RDKFuncs.makeAtomHasRingBondQuery());
-            GC.KeepAlive(mol);
+
+            // An atom of a SMARTS molecule keeps its own copy of a query it is given.
+            var smarts = new StringMolMap();
+            RDKFuncs.parseQueryDefText("c\t[#6]\nn\t[#7]\n", smarts);
+            ROMol q6 = smarts["c"], q7 = smarts["n"], amine = Mols.Read("CCN");
+            Atom a6 = q6.getAtomWithIdx(0);
+            a6.expandQuery(q7.getAtomWithIdx(0).getQuery(), CompositeQueryType.COMPOSITE_OR);
+            Assert.True(a6.Match(amine.getAtomWithIdx(2)));
+            smarts.Dispose(); q6.Dispose(); q7.Dispose(); GC.Collect(); GC.WaitForPendingFinalizers();
+            GC.KeepAlive(mol); GC.KeepAlive(amine);
         }
 
         [Fact]
@@ -304,7 +313,15 @@ namespace GraphMolWrap.Tests
                 RDKFuncs.makeBondDirEqualsQuery(Bond.BondDir.NONE), RDKFuncs.makeBondHasStereoQuery(), RDKFuncs.makeBondIsInRingQuery(),
                 RDKFuncs.makeBondInRingOfSizeQuery(6), RDKFuncs.makeBondMinRingSizeQuery(6), RDKFuncs.makeBondInNRingsQuery(1) })
                 Assert.NotNull(q);
-            GC.KeepAlive(mol);
+
+            var smarts = new StringMolMap();
+            RDKFuncs.parseQueryDefText("double\tC=C\ntriple\tC#C\n", smarts);
+            ROMol qd = smarts["double"], qt = smarts["triple"], propyne = Mols.Read("CC#C");
+            Bond bd = qd.getBondWithIdx(0);
+            bd.setQuery(qt.getBondWithIdx(0).getQuery());
+            Assert.True(bd.Match(propyne.getBondWithIdx(1)));
+            smarts.Dispose(); qd.Dispose(); qt.Dispose(); GC.Collect(); GC.WaitForPendingFinalizers();
+            GC.KeepAlive(mol); GC.KeepAlive(propyne);
         }
 
         [Fact]

@@ -57,7 +57,7 @@ ENTRY(void, Atom_setHybridization, (void *h, int x), , sp<Atom>(h).setHybridizat
 ENTRY(void, Atom_invertChirality, (void *h), , sp<Atom>(h).invertChirality())
 ENTRY(unsigned int, Atom_getTotalNumHs__SWIG_0, (void *h, unsigned int n), {}, return sp<Atom>(h).getTotalNumHs(n))
 ENTRY(unsigned int, Atom_getTotalNumHs__SWIG_1, (void *h), {}, return sp<Atom>(h).getTotalNumHs())
-ENTRY(void, Atom_setQuery, (void *h, void *q), , sp<Atom>(h).setQuery(static_cast<Atom::QUERYATOM_QUERY *>(q)))
+ENTRY(void, Atom_setQuery, (void *h, void *q), , sp<Atom>(h).setQuery(rdkfuncs::obj<Atom::QUERYATOM_QUERY>(q).copy()))
 ENTRY(unsigned int, Atom_Match, (void *h, void *o), {}, return sp<Atom>(h).Match(&sp<Atom>(o)))
 ENTRY(int, Atom_getPerturbationOrder, (void *h, void *l), {}, return sp<Atom>(h).getPerturbationOrder(rdkfuncs::obj<INT_LIST>(l)))
 ENTRY(void, Atom_updatePropertyCache__SWIG_0, (void *h, unsigned int s), , sp<Atom>(h).updatePropertyCache(s))
@@ -76,7 +76,9 @@ ENTRY(void, Atom_markConjAtomBonds, (void *h), , MolOps::setConjugation(sp<Atom>
 RDK_EXPORT int CSharp_Atom_numBondsPlusLonePairs(void *h) {
   RDK_TRY auto &a = sp<Atom>(h);
   int free = PeriodicTable::getTable()->getNouterElecs(a.getAtomicNum()) - a.getTotalValence() - a.getFormalCharge();
-  return a.getTotalDegree() + (a.getAtomicNum() > 1 ? (free - int(a.getNumRadicalElectrons())) / 2 : 0);
+  int rad = a.getNumRadicalElectrons();
+  // Below an octet the radical electrons count too.
+  return a.getTotalDegree() + (a.getAtomicNum() > 1 ? (free - rad) / 2 + (2 * a.getTotalValence() + free < 8 ? rad : 0) : 0);
   RDK_CATCH(0)
 }
 ENTRY(unsigned int, Atom_atomHasConjugatedBond, (void *h), {}, return MolOps::atomHasConjugatedBond(&sp<Atom>(h)))
@@ -94,13 +96,13 @@ RDK_EXPORT void *CSharp_Atom_getBonds(void *h) {
   RDK_CATCH(nullptr)
 }
 
-// expandQuery of atoms and bonds, with RDKit's defaults for the dropped arguments.
+// expandQuery of atoms and bonds, with RDKit's defaults for the dropped arguments; RDKit gets a copy of the query.
 #define EXPAND_QUERY(CLS, QUERY)                                                                       \
   ENTRY(void, CLS##_expandQuery__SWIG_0, (void *h, void *q, int how, unsigned int keep), , \
-          sp<CLS>(h).expandQuery(static_cast<CLS::QUERY *>(q), Queries::CompositeQueryType(how), keep)) \
+          sp<CLS>(h).expandQuery(rdkfuncs::obj<CLS::QUERY>(q).copy(), Queries::CompositeQueryType(how), keep)) \
   ENTRY(void, CLS##_expandQuery__SWIG_1, (void *h, void *q, int how), , \
-          sp<CLS>(h).expandQuery(static_cast<CLS::QUERY *>(q), Queries::CompositeQueryType(how)))       \
-  ENTRY(void, CLS##_expandQuery__SWIG_2, (void *h, void *q), , sp<CLS>(h).expandQuery(static_cast<CLS::QUERY *>(q)))
+          sp<CLS>(h).expandQuery(rdkfuncs::obj<CLS::QUERY>(q).copy(), Queries::CompositeQueryType(how)))       \
+  ENTRY(void, CLS##_expandQuery__SWIG_2, (void *h, void *q), , sp<CLS>(h).expandQuery(rdkfuncs::obj<CLS::QUERY>(q).copy()))
 EXPAND_QUERY(Atom, QUERYATOM_QUERY)
 EXPAND_QUERY(Bond, QUERYBOND_QUERY)
 
@@ -109,7 +111,7 @@ ENTRY(unsigned int, Bond_Match, (void *h, void *o), {}, return sp<Bond>(h).Match
 GET(unsigned int, Bond, hasQuery)
 GET(void *, Bond, getQuery)
 GET(int, Bond, getBondType)
-ENTRY(void, Bond_setQuery, (void *h, void *q), , sp<Bond>(h).setQuery(static_cast<Bond::QUERYBOND_QUERY *>(q)))
+ENTRY(void, Bond_setQuery, (void *h, void *q), , sp<Bond>(h).setQuery(rdkfuncs::obj<Bond::QUERYBOND_QUERY>(q).copy()))
 
 ENTRY(void *, new_RDProps__SWIG_0, (), {}, return share(new RDProps()))
 ENTRY(void *, new_RDProps__SWIG_1, (void *o), {}, return share(new RDProps(sp<RDProps>(o))))
