@@ -88,6 +88,7 @@ namespace ClientAutomationCommon.Core
                 catch (Exception ex)
                 {
                     m_logger.Error("Error on save", ex);
+                    throw;
                 }
             }
             else

@@ -103,7 +103,7 @@ namespace GraphMolWrap {
 		}
 
 		public bool Contains(KeyValuePair<int, int> item) {
-			if (this[item.Key] == item.Value) 
+			if (ContainsKey(item.Key) && this[item.Key] == item.Value) 
 				return true;
 			return false;
 		}

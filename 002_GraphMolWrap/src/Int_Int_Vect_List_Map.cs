@@ -121,7 +121,7 @@ public class Int_Int_Vect_List_Map : IDisposable, IDictionary<int, Int_Vect_List
   public bool Contains(KeyValuePair<int, Int_Vect_List> item) {
     // This is reference equality on Int_Vect_List. Because the indexer makes a fresh wrapper each
     // time, this is false for any item not obtained from this same call.
-    if (this[item.Key] == item.Value) {
+    if (ContainsKey(item.Key) && this[item.Key] == item.Value) {
       return true;
     } else {
       return false;

@@ -189,59 +189,57 @@ public partial class RDKFuncs {
   /// </summary>
   public static SparseIntVectu32 getHashedFingerprint(ROMol mol, uint radius, uint nBits, SWIGTYPE_p_std__vectorT_unsigned_int_t invariants, SWIGTYPE_p_std__vectorT_unsigned_int_t fromAtoms, bool useChirality, bool useBondTypes, bool onlyNonzeroInvariants, BitInfoMap atomsSettingBits) {
     IntPtr cPtr = RDKFuncsPINVOKE.getHashedFingerprint__SWIG_0(ROMol.getCPtr(mol), radius, nBits, SWIGTYPE_p_std__vectorT_unsigned_int_t.getCPtr(invariants), SWIGTYPE_p_std__vectorT_unsigned_int_t.getCPtr(fromAtoms), useChirality, useBondTypes, onlyNonzeroInvariants, BitInfoMap.getCPtr(atomsSettingBits));
-    // The false flag means native code keeps ownership, unlike MorganFingerprintMol and
-    // getMorganFingerprintAsBitVect, whose wrappers free their result. Changing this flag changes
-    // which side deletes the vector.
-    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, false);
+    // The wrapper owns the new vector, as with MorganFingerprintMol and getMorganFingerprintAsBitVect.
+    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, true);
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SparseIntVectu32 getHashedFingerprint(ROMol mol, uint radius, uint nBits, SWIGTYPE_p_std__vectorT_unsigned_int_t invariants, SWIGTYPE_p_std__vectorT_unsigned_int_t fromAtoms, bool useChirality, bool useBondTypes, bool onlyNonzeroInvariants) {
     IntPtr cPtr = RDKFuncsPINVOKE.getHashedFingerprint__SWIG_1(ROMol.getCPtr(mol), radius, nBits, SWIGTYPE_p_std__vectorT_unsigned_int_t.getCPtr(invariants), SWIGTYPE_p_std__vectorT_unsigned_int_t.getCPtr(fromAtoms), useChirality, useBondTypes, onlyNonzeroInvariants);
-    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, false);
+    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, true);
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SparseIntVectu32 getHashedFingerprint(ROMol mol, uint radius, uint nBits, SWIGTYPE_p_std__vectorT_unsigned_int_t invariants, SWIGTYPE_p_std__vectorT_unsigned_int_t fromAtoms, bool useChirality, bool useBondTypes) {
     IntPtr cPtr = RDKFuncsPINVOKE.getHashedFingerprint__SWIG_2(ROMol.getCPtr(mol), radius, nBits, SWIGTYPE_p_std__vectorT_unsigned_int_t.getCPtr(invariants), SWIGTYPE_p_std__vectorT_unsigned_int_t.getCPtr(fromAtoms), useChirality, useBondTypes);
-    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, false);
+    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, true);
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SparseIntVectu32 getHashedFingerprint(ROMol mol, uint radius, uint nBits, SWIGTYPE_p_std__vectorT_unsigned_int_t invariants, SWIGTYPE_p_std__vectorT_unsigned_int_t fromAtoms, bool useChirality) {
     IntPtr cPtr = RDKFuncsPINVOKE.getHashedFingerprint__SWIG_3(ROMol.getCPtr(mol), radius, nBits, SWIGTYPE_p_std__vectorT_unsigned_int_t.getCPtr(invariants), SWIGTYPE_p_std__vectorT_unsigned_int_t.getCPtr(fromAtoms), useChirality);
-    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, false);
+    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, true);
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SparseIntVectu32 getHashedFingerprint(ROMol mol, uint radius, uint nBits, SWIGTYPE_p_std__vectorT_unsigned_int_t invariants, SWIGTYPE_p_std__vectorT_unsigned_int_t fromAtoms) {
     IntPtr cPtr = RDKFuncsPINVOKE.getHashedFingerprint__SWIG_4(ROMol.getCPtr(mol), radius, nBits, SWIGTYPE_p_std__vectorT_unsigned_int_t.getCPtr(invariants), SWIGTYPE_p_std__vectorT_unsigned_int_t.getCPtr(fromAtoms));
-    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, false);
+    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, true);
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SparseIntVectu32 getHashedFingerprint(ROMol mol, uint radius, uint nBits, SWIGTYPE_p_std__vectorT_unsigned_int_t invariants) {
     IntPtr cPtr = RDKFuncsPINVOKE.getHashedFingerprint__SWIG_5(ROMol.getCPtr(mol), radius, nBits, SWIGTYPE_p_std__vectorT_unsigned_int_t.getCPtr(invariants));
-    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, false);
+    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, true);
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SparseIntVectu32 getHashedFingerprint(ROMol mol, uint radius, uint nBits) {
     IntPtr cPtr = RDKFuncsPINVOKE.getHashedFingerprint__SWIG_6(ROMol.getCPtr(mol), radius, nBits);
-    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, false);
+    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, true);
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }
 
   public static SparseIntVectu32 getHashedFingerprint(ROMol mol, uint radius) {
     IntPtr cPtr = RDKFuncsPINVOKE.getHashedFingerprint__SWIG_7(ROMol.getCPtr(mol), radius);
-    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, false);
+    SparseIntVectu32 ret = (cPtr == IntPtr.Zero) ? null : new SparseIntVectu32(cPtr, true);
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -78,8 +78,8 @@ namespace GraphMolWrap {
 
     public Atom getAtom() {
       IntPtr cPtr = RDKFuncsPINVOKE.AtomIterator_getAtom(swigCPtr);
-      // A zero pointer becomes null. Any other pointer is wrapped as owning, so disposing the Atom
-      // deletes that native atom.
+      // A zero pointer becomes null. Any other pointer is a new handle that borrows the atom, so
+      // disposing the Atom frees that handle and never the atom itself.
       Atom ret = (cPtr == IntPtr.Zero) ? null : new Atom(cPtr, true);
       // The check comes after the wrapper is built, so a pending error throws and the new Atom is
       // dropped to the finalizer.

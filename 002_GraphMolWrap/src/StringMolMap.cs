@@ -120,7 +120,7 @@ public class StringMolMap : IDisposable, IDictionary<string, ROMol> {
   }
 
   public bool Contains(KeyValuePair<string, ROMol> item) {
-    if (this[item.Key] == item.Value) 
+    if (ContainsKey(item.Key) && this[item.Key] == item.Value) 
       return true;
     else
       return false;

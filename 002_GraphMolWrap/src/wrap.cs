@@ -165,7 +165,7 @@ public class String_String_Map : IDisposable, IDictionary<string, string> {
   public bool Contains(System.Collections.Generic.KeyValuePair<string, string> item) {
     // The match uses string equality on the value, so a present key with a different value counts
     // as not contained.
-    if (this[item.Key] == item.Value) return true;
+    if (ContainsKey(item.Key) && this[item.Key] == item.Value) return true;
     else return false;
   }
 

@@ -156,6 +156,7 @@ namespace ClientAutomation.Tests
             m_app.New();
             Unlock(tool);
             Assert.StartsWith("Error on saving document", Message(tool.ExecuteAndPrompt(m_app)));
+            Assert.Throws<InvalidOperationException>(() => tool.Execute(m_app));
         }
 
         [Fact]

@@ -43,6 +43,7 @@ namespace GraphMolWrap.Tests
             Assert.Throws<ArgumentOutOfRangeException>(() => map[a]);
             Assert.Throws<ArgumentOutOfRangeException>(() => map.Add(b, va));
             Assert.False(map.TryGetValue(a, out V none));
+            Assert.False(map.Remove(new KeyValuePair<K, V>(a, va)));
             map.Clear();
             Assert.Empty(map);
             Assert.Equal(2, copied.Count);
