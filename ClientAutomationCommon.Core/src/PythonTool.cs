@@ -257,12 +257,12 @@ namespace ClientAutomationCommon.Core
         /// <returns>A dictionnary with a key referenced by DICTIONARY_PARAM_KEY and a deserialized JSon object</returns>
         private Dictionary<string, object> GetParamFromProperty(Document p_document)
         {
-            DataProperty tmpStandingProperty;
-            if (p_document.Data.Properties.TryGetProperty(DataPropertyClass.Document, m_scriptParametersPropertyName, out tmpStandingProperty))
+            DataProperty tmpParametersDataProperty;
+            if (p_document.Data.Properties.TryGetProperty(DataPropertyClass.Document, m_scriptParametersPropertyName, out tmpParametersDataProperty))
             {
                 Dictionary<string, object> tmpParameter = new Dictionary<string, object>();
                 var tmpSerializer = new JavaScriptSerializer();
-                var tmpParamToConvert = tmpStandingProperty.Value.ToString();
+                var tmpParamToConvert = tmpParametersDataProperty.Value.ToString();
                 //Deserialize the parameters
                 var tmpJsonParam = tmpSerializer.DeserializeObject(tmpParamToConvert);
                 if (tmpJsonParam == null || !(tmpJsonParam is Dictionary<string, object>))
