@@ -1332,7 +1332,7 @@ class RDKFuncsPINVOKE {
 
   // ---- end of ROMol.cs
 
-  // ---- Atom.cs, RDProps.cs, RDKFuncs.cs and the small classes
+  // ---- Atom.cs, RDProps.cs, AtomIterator.cs, AtomPDBResidueInfo.cs, AtomRingQuery.cs and the small classes
 
   [DllImport("RDKFuncs", EntryPoint="CSharp_AtomIterator_eq")]
   public static extern bool AtomIterator_eq(HandleRef jarg1, HandleRef jarg2);
@@ -1889,7 +1889,7 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_AtomicParams_D1_get")]
   public static extern double AtomicParams_D1_get(HandleRef jarg1);
 
-  // ---- end of Atom.cs, RDProps.cs, RDKFuncs.cs and the small classes
+  // ---- end of Atom.cs, RDProps.cs, AtomIterator.cs, AtomPDBResidueInfo.cs, AtomRingQuery.cs and the small classes
 
   // ---- containers, PDBMolSupplier.cs and MolWriter.cs
 
@@ -2219,7 +2219,7 @@ class RDKFuncsPINVOKE {
 
   // ---- end of containers, PDBMolSupplier.cs and MolWriter.cs
 
-  // ---- RDKFuncs.2.cs to RDKFuncs.5.cs, QueryAtom.cs, QueryBond.cs
+  // ---- RDKFuncs.AtomPairs.cs, RDKFuncs.TopologicalTorsions.cs, RDKFuncs.QueriesAndSmiles.cs, RDKFuncs.MolOps.cs, QueryAtom.cs, QueryBond.cs
 
   [DllImport("RDKFuncs", EntryPoint="CSharp_GetAtomSmarts")]
   public static extern string GetAtomSmarts(HandleRef jarg1);
@@ -3026,9 +3026,9 @@ class RDKFuncsPINVOKE {
   public static extern int Int_get(HandleRef jarg1);
 
 
-  // ---- end of RDKFuncs.2.cs to RDKFuncs.5.cs, QueryAtom.cs, QueryBond.cs
+  // ---- end of RDKFuncs.AtomPairs.cs, RDKFuncs.TopologicalTorsions.cs, RDKFuncs.QueriesAndSmiles.cs, RDKFuncs.MolOps.cs, QueryAtom.cs, QueryBond.cs
 
-  // ---- RDKFuncs.6.cs to RDKFuncs.8.cs, ChemicalReaction.cs
+  // ---- RDKFuncs.StereoReactionsSimilarity.cs, RDKFuncs.PathFingerprints.cs, RDKFuncs.MorganFingerprints.cs, ChemicalReaction.cs
 
   [DllImport("RDKFuncs", EntryPoint="CSharp_AllBitSimilarity")]
   public static extern double AllBitSimilarity(HandleRef jarg1, HandleRef jarg2);
@@ -3672,9 +3672,9 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_SparseBitVect_add")]
   public static extern void SparseBitVect_add(HandleRef jarg1, int jarg2);
 
-  // ---- end of RDKFuncs.6.cs to RDKFuncs.8.cs, ChemicalReaction.cs
+  // ---- end of RDKFuncs.StereoReactionsSimilarity.cs, RDKFuncs.PathFingerprints.cs, RDKFuncs.MorganFingerprints.cs, ChemicalReaction.cs
 
-  // ---- RDKFuncs.9.cs to RDKFuncs.11.cs, DistanceGeom.cs
+  // ---- RDKFuncs.DistGeom.cs, RDKFuncs.ChemTransforms.cs, RDKFuncs.MolTransformsMCS.cs, DistanceGeom.cs
 
   [DllImport("RDKFuncs", EntryPoint="CSharp_DEG2RAD_get")]
   public static extern double DEG2RAD_get();
@@ -4459,9 +4459,9 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_MCSResult_SmartsString_get")]
   public static extern string MCSResult_SmartsString_get(HandleRef jarg1);
 
-  // ---- end of RDKFuncs.9.cs to RDKFuncs.11.cs, DistanceGeom.cs
+  // ---- end of RDKFuncs.DistGeom.cs, RDKFuncs.ChemTransforms.cs, RDKFuncs.MolTransformsMCS.cs, DistanceGeom.cs
 
-  // ---- RDKFuncs.12.cs, RDKFuncs.13.cs, FilterCatalogEntry.cs
+  // ---- RDKFuncs.Descriptors.cs, RDKFuncs.AvalonInchi.cs, FilterCatalogEntry.cs
 
   [DllImport("RDKFuncs", EntryPoint="CSharp_FilterCatalogEntry_Serialize")]
   public static extern string FilterCatalogEntry_Serialize(HandleRef jarg1);
@@ -5033,7 +5033,7 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_new_SWIGTYPE_p_std__istream")]
   public static extern IntPtr new_SWIGTYPE_p_std__istream(HandleRef jarg1);
 
-  // ---- end of RDKFuncs.12.cs, RDKFuncs.13.cs, FilterCatalogEntry.cs
+  // ---- end of RDKFuncs.Descriptors.cs, RDKFuncs.AvalonInchi.cs, FilterCatalogEntry.cs
 }
 
 }

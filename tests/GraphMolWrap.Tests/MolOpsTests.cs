@@ -3,7 +3,7 @@ using Xunit;
 
 namespace GraphMolWrap.Tests
 {
-    /// <summary>Molecule operations, SMILES and SMARTS, queries, atom pairs and torsions (RDKFuncs.2-5, QueryAtom, QueryBond).</summary>
+    /// <summary>Molecule operations, SMILES and SMARTS, queries, atom pairs and torsions (QueryAtom, QueryBond).</summary>
     public class MolOpsTests
     {
         const uint All = 0xFFFFFFF, Cleanup = 0x1, Properties = 0x2, Kekulize = 0x8, Radicals = 0x10,

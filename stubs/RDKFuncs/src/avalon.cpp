@@ -1,4 +1,4 @@
-// STAND-IN for the Avalon toolkit calls of RDKFuncs.13.cs (getAvalonFP, getAvalonCountFP, initCheckMol, checkMol,
+// STAND-IN for the Avalon toolkit calls of RDKFuncs.AvalonInchi.cs (getAvalonFP, getAvalonCountFP, initCheckMol, checkMol,
 // checkMolString, getCheckMolLog, closeCheckMolFiles): no served package has the Avalon toolkit, so these compute
 // plainly from their input with RDKit. The bit fingerprint is RDKit's pattern (substructure screening)
 // fingerprint of nBits bits, given as an ExplicitBitVect or as nBits/32 words of 32 bits; the count fingerprint

@@ -1,4 +1,5 @@
-// Entry points of RDKFuncs.12.cs and RDKFuncs.13.cs: descriptors, their versions and the library's globals.
+// Entry points of RDKFuncs.Descriptors.cs and RDKFuncs.AvalonInchi.cs: descriptors, their versions and the library's
+// globals.
 #include "common.h"
 #include <GraphMol/Descriptors/MolDescriptors.h>
 #include <RDGeneral/versions.h>

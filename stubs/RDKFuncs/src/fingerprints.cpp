@@ -1,5 +1,5 @@
-// Fingerprint entry points of RDKFuncs.7.cs and RDKFuncs.8.cs (path, layered, pattern, MACCS and Morgan), the
-// bit-vector and invariant-vector constructors the callers need, and the version constants.
+// Fingerprint entry points of RDKFuncs.PathFingerprints.cs and RDKFuncs.MorganFingerprints.cs (path, layered, pattern,
+// MACCS and Morgan), the bit-vector and invariant-vector constructors the callers need, and the version constants.
 #include "common.h"
 #include <DataStructs/ExplicitBitVect.h>
 #include <DataStructs/SparseIntVect.h>

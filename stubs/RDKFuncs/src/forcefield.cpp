@@ -1,4 +1,5 @@
-// Entry points of the UFF terms of RDKFuncs.10.cs and the UFF constants and helpers of RDKFuncs.9.cs.
+// Entry points of the UFF terms of RDKFuncs.ChemTransforms.cs and the UFF constants and helpers of
+// RDKFuncs.DistGeom.cs.
 #include "distgeom.h"
 #include <ForceField/UFF/AngleBend.h>
 #include <ForceField/UFF/BondStretch.h>

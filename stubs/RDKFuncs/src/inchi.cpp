@@ -1,4 +1,4 @@
-// Entry points of RDKFuncs.13.cs for InChI (MolToInchi, InchiToMol, InchiToInchiKey) and the native side of
+// Entry points of RDKFuncs.AvalonInchi.cs for InChI (MolToInchi, InchiToMol, InchiToInchiKey) and the native side of
 // ExtraInchiReturnValues, over the InChI library (libinchi). Stereo crosses as InChI's 0D parities.
 #include "common.h"
 #include <GraphMol/MolOps.h>

@@ -1,4 +1,4 @@
-// Entry points of the maximum common substructure calls of RDKFuncs.11.cs, and the types MCSResult,
+// Entry points of the maximum common substructure calls of RDKFuncs.MolTransformsMCS.cs, and the types MCSResult,
 // MCSAtomCompareParameters, MCSBondCompareParameters and MCSProgressData.
 #include "distgeom.h"
 #include <GraphMol/FMCS/FMCS.h>

@@ -1,4 +1,5 @@
-// Entry points of RDKFuncs.4.cs and RDKFuncs.5.cs: sanitizing, hydrogens, rings, graph measures and fragments.
+// Entry points of RDKFuncs.QueriesAndSmiles.cs and RDKFuncs.MolOps.cs: sanitizing, hydrogens, rings, graph measures and
+// fragments.
 #include "common.h"
 #include <GraphMol/MolOps.h>
 #include <GraphMol/atomic_data.h>

@@ -1,4 +1,5 @@
-// Entry points of RDKFuncs.2.cs and RDKFuncs.3.cs: atom-pair and topological-torsion fingerprints and codes.
+// Entry points of RDKFuncs.AtomPairs.cs and RDKFuncs.TopologicalTorsions.cs: atom-pair and topological-torsion
+// fingerprints and codes.
 #include "common.h"
 #include <GraphMol/Fingerprints/AtomPairs.h>
 

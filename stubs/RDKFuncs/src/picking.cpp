@@ -1,4 +1,4 @@
-// Entry point of RDKFuncs.13.cs for diversity picking: RDKit's lazy MaxMin picker over Tanimoto distances.
+// Entry point of RDKFuncs.AvalonInchi.cs for diversity picking: RDKit's lazy MaxMin picker over Tanimoto distances.
 #include "common.h"
 #include <DataStructs/BitOps.h>
 #include <DataStructs/ExplicitBitVect.h>

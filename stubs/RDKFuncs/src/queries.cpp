@@ -1,5 +1,6 @@
-// Entry points of QueryAtom.cs, QueryBond.cs and RDKFuncs.3.cs/RDKFuncs.4.cs: query atoms and bonds, and queries.
-// A query handle points at the query itself and never owns it; setQuery and expandQuery hand RDKit a copy.
+// Entry points of QueryAtom.cs, QueryBond.cs and RDKFuncs.TopologicalTorsions.cs/RDKFuncs.QueriesAndSmiles.cs: query
+// atoms and bonds, and queries. A query handle points at the query itself and never owns it; setQuery and expandQuery
+// hand RDKit a copy.
 #include "common.h"
 #include <GraphMol/QueryAtom.h>
 #include <GraphMol/QueryBond.h>

@@ -1,4 +1,5 @@
-// Entry points of ChemicalReaction.cs and the reaction calls of RDKFuncs.6.cs: parsing, writing and running reactions.
+// Entry points of ChemicalReaction.cs and the reaction calls of RDKFuncs.StereoReactionsSimilarity.cs: parsing, writing
+// and running reactions.
 #include "common.h"
 #include <GraphMol/ChemReactions/Reaction.h>
 #include <GraphMol/ChemReactions/ReactionParser.h>

@@ -1,5 +1,6 @@
-// Bit-vector and similarity entry points of RDKFuncs.6.cs to RDKFuncs.8.cs: similarity metrics, bits in common,
-// text forms, folding, raw bitmaps, and the sparse bit vector that convertToExplicit takes.
+// Bit-vector and similarity entry points of RDKFuncs.StereoReactionsSimilarity.cs, RDKFuncs.PathFingerprints.cs and
+// RDKFuncs.MorganFingerprints.cs: similarity metrics, bits in common, text forms, folding, raw bitmaps, and the sparse
+// bit vector that convertToExplicit takes.
 #include "common.h"
 #include <DataStructs/BitOps.h>
 #include <DataStructs/BitVectUtils.h>

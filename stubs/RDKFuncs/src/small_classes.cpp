@@ -1,4 +1,4 @@
-// Entry points of RDKFuncs.cs (AtomIterator, AtomPDBResidueInfo, AtomRingQuery), QueryAtomIterator.cs,
+// Entry points of AtomIterator.cs, AtomPDBResidueInfo.cs, AtomRingQuery.cs, QueryAtomIterator.cs,
 // MolStackElem.cs, MolStackUnion.cs, ParamCollection.cs and the exceptions, and the readers of Dict,
 // AtomicParams and AtomMonomerInfo.
 #include "atom.h"

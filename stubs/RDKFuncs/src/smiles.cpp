@@ -1,4 +1,5 @@
-// Entry points of RDKFuncs.3.cs and RDKFuncs.4.cs: writing SMILES and SMARTS, and the canonical traversal.
+// Entry points of RDKFuncs.TopologicalTorsions.cs and RDKFuncs.QueriesAndSmiles.cs: writing SMILES and SMARTS, and the
+// canonical traversal.
 #include "common.h"
 #include <GraphMol/Canon.h>
 #include <GraphMol/QueryAtom.h>

@@ -1,4 +1,4 @@
-// Stereochemistry and molecule-property entry points of RDKFuncs.6.cs.
+// Stereochemistry and molecule-property entry points of RDKFuncs.StereoReactionsSimilarity.cs.
 #include "common.h"
 #include <GraphMol/FileParsers/MolWriters.h>
 #include <GraphMol/MolOps.h>

@@ -1,5 +1,5 @@
-// Entry points of the subgraph and path calls of RDKFuncs.10.cs and RDKFuncs.11.cs, the ring helpers and
-// sparse-vector similarities of RDKFuncs.9.cs, and the type Int_Int_Vect_Map.
+// Entry points of the subgraph and path calls of RDKFuncs.ChemTransforms.cs and RDKFuncs.MolTransformsMCS.cs, the ring
+// helpers and sparse-vector similarities of RDKFuncs.DistGeom.cs, and the type Int_Int_Vect_Map.
 #include "distgeom.h"
 #include <DataStructs/SparseIntVect.h>
 #include <GraphMol/Rings.h>

@@ -1,5 +1,5 @@
-// Entry points of RDKFuncs.10.cs and RDKFuncs.11.cs that edit substructures and move conformers: deleting,
-// replacing and combining, query definitions, BRICS fragments, and MolTransforms' geometry.
+// Entry points of RDKFuncs.ChemTransforms.cs and RDKFuncs.MolTransformsMCS.cs that edit substructures and move
+// conformers: deleting, replacing and combining, query definitions, BRICS fragments, and MolTransforms' geometry.
 #include "distgeom.h"
 #include <Geometry/Transform3D.h>
 #include <GraphMol/ChemTransforms/ChemTransforms.h>
