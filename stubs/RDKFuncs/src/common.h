@@ -3,7 +3,7 @@
 //   string as const char* (in) or a string made by managedString (out), a handle as void*.
 // - A C++ exception never crosses the boundary: the body stands between RDK_TRY and RDK_CATCH(value) (ENTRY),
 //   which sets a pending managed exception with the message and returns value.
-// - Handles of ROMol, RWMol, Atom, Bond, QueryAtom and QueryBond point at a heap boost::shared_ptr to the
+// - Handles of ROMol, RWMol, Atom, Bond, QueryAtom, QueryBond and RDProps point at a heap boost::shared_ptr to the
 //   object (sp, share, borrow); every other handle points at the object itself (obj).
 #pragma once
 #include <GraphMol/GraphMol.h>

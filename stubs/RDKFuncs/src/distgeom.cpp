@@ -40,10 +40,7 @@ static const CoordMap *coordMap(H h, H m) {
       if (p.first < 0 || U(p.first) >= sp<ROMol>(m).getNumAtoms()) throw std::out_of_range("Atom index out of range");
   return map;
 }
-static BoundsMatPtr boundsPtr(H h) {
-  sp<BM>(h);
-  return *static_cast<BoundsMatPtr *>(h);
-}
+static BoundsMatPtr boundsPtr(H h) { return rdkfuncs::shared<BM>(h); }
 static BoundsMatPtr unowned(H h) { return BoundsMatPtr(&obj<BM>(h), [](BM *) {}); }
 static void sameSize(size_t n, U rows) {
   if (!n || n != rows) throw std::invalid_argument("The positions are empty or differ in size from the matrix");

@@ -82,7 +82,7 @@ METHOD(unsigned int, getFilterMatches__SWIG_0, (void *h, void *m, void *v), 0,
 METHOD(void *, getFilterMatches__SWIG_1, (void *h, void *m), nullptr, [&] {
   auto v = std::make_unique<FilterMatches>();
   e.getFilterMatches(sp<ROMol>(m), *v);
-  return (void *)v.release();
+  return v.release();
 }())
 METHOD(char *, Serialize, (void *h), nullptr, rdkfuncs::managedString(hex(e.Serialize())))
 METHOD(void, initFromString, (void *h, const char *t), , e.initFromString(unhex(t)))

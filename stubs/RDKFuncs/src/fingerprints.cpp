@@ -135,5 +135,6 @@ RDK_EXPORT unsigned int CSharp_maxFingerprintLayers_get() { return maxFingerprin
 RDK_EXPORT unsigned int CSharp_substructLayers_get() { return substructLayers; }
 
 RDK_EXPORT void CSharp_delete_BitInfoMap(void *h) { delete static_cast<BIM *>(h); }
+// An empty bit vector of the given size: the fingerprints that the tests pick from are made into these.
 FP(new_ExplicitBitVect, (U n), new EBV(n))
 FP(new_UInt_Vect, (U n), new UV(n))

@@ -30,7 +30,7 @@ RDK_EXPORT int CSharp_ExtraInchiReturnValues_returnCode_get(void *h) {
 RV_STRING(messagePtr)
 RV_STRING(auxInfoPtr)
 
-static std::string text(const char *s) { return s ? s : ""; }
+static std::string orEmpty(const char *s) { return s ? s : ""; }
 
 // Whether list b is an odd permutation of list a.
 static bool oddPermutation(std::vector<int> a, const std::vector<int> &b) {
@@ -92,14 +92,14 @@ static std::string molToInchi(const ROMol &in, ExtraInchiReturnValues &rv, const
     stereo.push_back({{(AT_NUM)sa[0], (AT_NUM)b->getBeginAtomIdx(), (AT_NUM)b->getEndAtomIdx(), (AT_NUM)sa[1]},
                       NO_ATOM, INCHI_StereoType_DoubleBond, cis ? INCHI_PARITY_ODD : INCHI_PARITY_EVEN});
   }
-  std::string opts = text(options);
+  std::string opts = orEmpty(options);
   inchi_Input input{atoms.data(), stereo.data(), opts.data(), (AT_NUM)atoms.size(), (AT_NUM)stereo.size()};
   inchi_Output out{};
   rv.returnCode = GetINCHI(&input, &out);
-  rv.messagePtr = text(out.szMessage);
-  rv.logPtr = text(out.szLog);
-  rv.auxInfoPtr = text(out.szAuxInfo);
-  std::string result = rv.returnCode == inchi_Ret_OKAY || rv.returnCode == inchi_Ret_WARNING ? text(out.szInChI) : "";
+  rv.messagePtr = orEmpty(out.szMessage);
+  rv.logPtr = orEmpty(out.szLog);
+  rv.auxInfoPtr = orEmpty(out.szAuxInfo);
+  std::string result = rv.returnCode == inchi_Ret_OKAY || rv.returnCode == inchi_Ret_WARNING ? orEmpty(out.szInChI) : "";
   FreeINCHI(&out);
   return result;
 }
@@ -134,7 +134,7 @@ static RWMol *structToMol(const inchi_OutputStruct &s) {
       int k = s.atom[i].neighbor[j];
       if (mol->getBondBetweenAtoms(i, k)) continue;
       int t = s.atom[i].bond_type[j];
-      mol->addBond(i, k, t == 2 ? Bond::DOUBLE : t == 3 ? Bond::TRIPLE : t == 4 ? Bond::AROMATIC : Bond::SINGLE);
+      mol->addBond(i, k, t == INCHI_BOND_TYPE_DOUBLE ? Bond::DOUBLE : t == INCHI_BOND_TYPE_TRIPLE ? Bond::TRIPLE : t == INCHI_BOND_TYPE_ALTERN ? Bond::AROMATIC : Bond::SINGLE);
     }
   for (int i = 0; i < s.num_atoms; ++i)
     for (int iso = 1; iso <= NUM_H_ISOTOPES; ++iso)
@@ -168,12 +168,12 @@ static RWMol *structToMol(const inchi_OutputStruct &s) {
 
 static void *inchiToMol(const char *inchi, void *h, bool sanitize = true, bool removeHs = true) {
   auto &rv = obj<ExtraInchiReturnValues>(h);
-  std::string in = text(inchi), opts;
+  std::string in = orEmpty(inchi), opts;
   inchi_InputINCHI input{in.data(), opts.data()};
   inchi_OutputStruct out{};
   rv.returnCode = GetStructFromINCHI(&input, &out);
-  rv.messagePtr = text(out.szMessage);
-  rv.logPtr = text(out.szLog);
+  rv.messagePtr = orEmpty(out.szMessage);
+  rv.logPtr = orEmpty(out.szLog);
   std::unique_ptr<RWMol> mol;
   if ((rv.returnCode == inchi_Ret_OKAY || rv.returnCode == inchi_Ret_WARNING) && out.num_atoms) {
     try {
@@ -207,6 +207,6 @@ RDK_EXPORT void *CSharp_InchiToMol__SWIG_2(const char *inchi, void *rv) {
 
 RDK_EXPORT char *CSharp_InchiToInchiKey(const char *inchi) {
   RDK_TRY char key[32] = "", x1[72], x2[72];
-  return rdkfuncs::managedString(GetINCHIKeyFromINCHI(text(inchi).c_str(), 0, 0, key, x1, x2) == INCHIKEY_OK ? key : "");
+  return rdkfuncs::managedString(GetINCHIKeyFromINCHI(orEmpty(inchi).c_str(), 0, 0, key, x1, x2) == INCHIKEY_OK ? key : "");
   RDK_CATCH(nullptr)
 }

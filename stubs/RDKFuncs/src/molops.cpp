@@ -37,7 +37,7 @@ static int aromaticity(void *m, int model, void *f) {
 }
 ENTRY(int, setAromaticity__SWIG_0, (void *m, int model, void *f), 0, return aromaticity(m, model, f))
 ENTRY(int, setAromaticity__SWIG_1, (void *m, int model), 0, return aromaticity(m, model, nullptr))
-ENTRY(int, setAromaticity__SWIG_2, (void *m), 0, return aromaticity(m, 0, nullptr))
+ENTRY(int, setAromaticity__SWIG_2, (void *m), 0, return aromaticity(m, MolOps::AROMATICITY_DEFAULT, nullptr))
 
 ENTRY(void, cleanUp, (void *m), , MolOps::cleanUp(RW))
 ENTRY(void, assignRadicals, (void *m), , MolOps::assignRadicals(RW))
@@ -181,7 +181,7 @@ RDK_EXPORT char *CSharp_periodicTableAtomData_get() { return rdkfuncs::managedSt
 RDK_EXPORT void *CSharp_isotopesAtomData_get() { return const_cast<std::string *>(isotopesAtomData); }
 RDK_EXPORT double CSharp_electronMass_get() { return constants::electronMass; }
 
-// The plain values that the calls above read and write: an unsigned int, a vector of them, a list of ints.
+// The plain values that the calls above read and write: an unsigned int, a vector of them, a double and an int.
 RDK_EXPORT void *CSharp_new_UInt() { return new unsigned int(0); }
 ENTRY(unsigned int, UInt_get, (void *h), 0, return obj<unsigned int>(h))
 ENTRY(void, UInt_Vect_add, (void *h, unsigned int x), , obj<UIntVect>(h).push_back(x))

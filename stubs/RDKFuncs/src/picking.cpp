@@ -36,5 +36,3 @@ RDK_EXPORT void *CSharp_pickUsingFingerprints__SWIG_3(void *h, unsigned int n) {
   RDK_TRY return pick(h, n);
   RDK_CATCH(nullptr)
 }
-
-// An empty bit vector of the given size: the fingerprints that the tests pick from are made into these.

@@ -19,7 +19,7 @@ static const EBV &sameLength(const EBV &a, const EBV &b) {
   if (a.getNumBits() != b.getNumBits()) throw std::invalid_argument("BitVects must be same length");
   return b;
 }
-static EBV pickle(const char *text) { return EBV(std::string(text)); }
+static EBV unpickle(const char *text) { return EBV(std::string(text)); }
 static bool probeMatch(const EBV &probe, const EBV &ref) { return AllProbeBitsMatch(probe, sameLength(probe, ref)); }
 
 #define CALL(RET, FAIL, NAME, PARAMS, ...) \
@@ -51,9 +51,9 @@ CALL(void *, nullptr, OnBitsInCommon, (void *a, void *b), new IntVect(OnBitsInCo
 CALL(void *, nullptr, OffBitsInCommon, (void *a, void *b), new IntVect(OffBitsInCommon(A, B)))
 CALL(void *, nullptr, OnBitProjSimilarity, (void *a, void *b), new DoubleVect(OnBitProjSimilarity(A, B)))
 CALL(void *, nullptr, OffBitProjSimilarity, (void *a, void *b), new DoubleVect(OffBitProjSimilarity(A, B)))
-CALL(unsigned int, 0, AllProbeBitsMatch__SWIG_0, (const char *a, const char *b), probeMatch(pickle(a), pickle(b)))
+CALL(unsigned int, 0, AllProbeBitsMatch__SWIG_0, (const char *a, const char *b), probeMatch(unpickle(a), unpickle(b)))
 CALL(unsigned int, 0, AllProbeBitsMatch__SWIG_2, (void *a, void *b), probeMatch(A, obj<EBV>(b)))
-CALL(unsigned int, 0, AllProbeBitsMatch__SWIG_5, (void *a, const char *b), probeMatch(A, pickle(b)))
+CALL(unsigned int, 0, AllProbeBitsMatch__SWIG_5, (void *a, const char *b), probeMatch(A, unpickle(b)))
 CALL(void *, nullptr, FoldFingerprint__SWIG_2, (void *a, unsigned int f), FoldFingerprint(A, f))
 CALL(void *, nullptr, FoldFingerprint__SWIG_3, (void *a), FoldFingerprint(A))
 

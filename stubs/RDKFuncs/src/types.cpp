@@ -1,4 +1,4 @@
-// The types that several areas share: smart-pointer upcasts and deletes, vectors, pairs and the bases.
+// The types that several files share: smart-pointer upcasts and deletes, vectors, pairs and the bases.
 #include "common.h"
 #include <DataStructs/ExplicitBitVect.h>
 #include <DataStructs/SparseIntVect.h>
@@ -140,7 +140,7 @@ PAIR_MEMBER(Double_Pair, DoublePair, second, double, )
 PAIR_MEMBER(StringInt_Pair, StringIntPair, first, char *, rdkfuncs::managedString)
 PAIR_MEMBER(StringInt_Pair, StringIntPair, second, int, )
 
-// Plain objects shared by several areas.
+// Plain objects shared by several files.
 DELETE_PLAIN(ExplicitBitVect, ExplicitBitVect)
 DELETE_PLAIN(Conformer, Conformer)
 DELETE_PLAIN(Point3D, RDGeom::Point3D)
