@@ -325,7 +325,7 @@ public class Atom : RDProps {
   }
 
   /// <summary>
-  /// Shorter overloads leave how and maintainOrder to native defaults.
+  /// Shorter overloads leave maintainOrder, and then how, to native defaults.
   /// </summary>
   public virtual void expandQuery(SWIGTYPE_p_Queries__QueryT_int_RDKit__Atom_const_p_true_t what, CompositeQueryType how) {
     RDKFuncsPINVOKE.Atom_expandQuery__SWIG_1(swigCPtr, SWIGTYPE_p_Queries__QueryT_int_RDKit__Atom_const_p_true_t.getCPtr(what), (int)how);

@@ -406,7 +406,7 @@ public class DistanceGeom : IDisposable {
 
   /// <summary>
   /// Creates a new native object and owns it; if the constructor raised a native error, the
-  /// exception is thrown after the base constructor has already wrapped the pointer.
+  /// exception is thrown after the internal constructor has already wrapped the pointer.
   /// </summary>
   public DistanceGeom() : this(RDKFuncsPINVOKE.new_DistanceGeom(), true) {
     if (RDKFuncsPINVOKE.SWIGPendingException.Pending) throw RDKFuncsPINVOKE.SWIGPendingException.Retrieve();

@@ -284,7 +284,7 @@ public partial class RDKFuncs {
   }
 
   static public void parseQueryDefFile(string filename, StringMolMap queryDefs, bool standardize, string delimiter, string comment, uint nameColumn, uint smartsColumn) {
-    // queryDefs is an input map that the native parser fills. It is passed by pointer, so entries
+    // queryDefs is an output map that the native parser fills. It is passed by pointer, so entries
     // appear in the caller's StringMolMap after the call. nameColumn and smartsColumn are
     // unsigned, so negative column numbers cannot be expressed.
     RDKFuncsPINVOKE.parseQueryDefFile__SWIG_0(filename, StringMolMap.getCPtr(queryDefs), standardize, delimiter, comment, nameColumn, smartsColumn);

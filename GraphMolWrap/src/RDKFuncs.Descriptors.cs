@@ -109,7 +109,7 @@ namespace GraphMolWrap {
 
     /// <summary>
     /// Same shape as calcNumSpiroAtoms: the atoms argument is passed by pointer, and the
-    /// two-argument overload counts without it.
+    /// one-argument overload counts without it.
     /// </summary>
     public static uint calcNumBridgeheadAtoms(ROMol mol, SWIGTYPE_p_std__vectorT_unsigned_int_t atoms) {
       uint ret = RDKFuncsPINVOKE.calcNumBridgeheadAtoms__SWIG_0(ROMol.getCPtr(mol), SWIGTYPE_p_std__vectorT_unsigned_int_t.getCPtr(atoms));

@@ -202,8 +202,8 @@ public partial class RDKFuncs {
   }
 
   /// <summary>
-  /// atomToLeftIdx tells native code which end of the bond is written first. The two-argument and
-  /// one-argument forms leave that choice to native defaults.
+  /// atomToLeftIdx tells native code which end of the bond is written first. The one-argument form
+  /// leaves that choice to the native default.
   /// </summary>
   public static string GetBondSmiles(Bond bond, int atomToLeftIdx, bool doKekule, bool allBondsExplicit) {
     string ret = RDKFuncsPINVOKE.GetBondSmiles__SWIG_0(Bond.getCPtr(bond), atomToLeftIdx, doKekule, allBondsExplicit);
