@@ -42,17 +42,17 @@ namespace GraphMolWrap.Tests
             Assert.Equal(show(va), show(pairs[1].Value));
             Assert.Throws<ArgumentOutOfRangeException>(() => map[a]);
             Assert.Throws<ArgumentOutOfRangeException>(() => map.Add(b, va));
-            Assert.False(map.TryGetValue(a, out V none));
+            Assert.False(map.TryGetValue(a, out V _));
             Assert.False(map.Remove(new KeyValuePair<K, V>(a, va)));
             map.Clear();
             Assert.Empty(map);
             Assert.Equal(2, copied.Count);
         }
 
-        static Int_Vect_List List(params int[] first)
+        static Int_Vect_List List(params int[] values)
         {
             var v = new Int_Vect();
-            foreach (int x in first) v.add(x);
+            foreach (int x in values) v.add(x);
             var list = new Int_Vect_List();
             list.add(v);
             return list;

@@ -2,7 +2,7 @@ using GraphMolWrap;
 
 namespace GraphMolWrap.Tests
 {
-    /// <summary>Molecules read the way the jobs read them: through SmilesMolSupplier.</summary>
+    /// <summary>Molecules read the way a caller of the library reads them: through SmilesMolSupplier.</summary>
     static class Mols
     {
         public static ROMol Read(string smiles, bool sanitize = true)

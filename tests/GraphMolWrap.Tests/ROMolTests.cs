@@ -9,7 +9,7 @@ namespace GraphMolWrap.Tests
 {
     public class ROMolTests
     {
-        // The doubles behind a SWIGTYPE_p_double, which has no members of its own.
+        // The n doubles behind a SWIGTYPE_p_double, whose get() reads only the first.
         static double[] Doubles(SWIGTYPE_p_double p, int n)
         {
             var handle = (HandleRef)typeof(SWIGTYPE_p_double).GetField("swigCPtr", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(p);
