@@ -153,7 +153,7 @@ public partial class RDKFuncs {
   }
 
   /// <summary>
-  /// res receives the output. brings and mol are only passed through as handles.
+  /// res holds the atom rings of mol and is only read; brings receives the bond rings.
   /// </summary>
   public static void convertToBonds(Int_Vect_Vect res, Int_Vect_Vect brings, ROMol mol) {
     RDKFuncsPINVOKE.convertToBonds(Int_Vect_Vect.getCPtr(res), Int_Vect_Vect.getCPtr(brings), ROMol.getCPtr(mol));

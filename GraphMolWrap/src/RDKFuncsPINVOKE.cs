@@ -228,7 +228,7 @@ class RDKFuncsPINVOKE {
   static RDKFuncsPINVOKE() {
   }
 
-  // ---- the types that the files use (bases, RWMol, vectors and pairs)
+  // ---- the types that several files share (bases, RWMol, vectors and pairs)
 
   [DllImport("RDKFuncs", EntryPoint="CSharp_Bond_SWIGSmartPtrUpcast")]
   public static extern IntPtr Bond_SWIGSmartPtrUpcast(IntPtr jarg1);
@@ -590,7 +590,7 @@ class RDKFuncsPINVOKE {
   [DllImport("RDKFuncs", EntryPoint="CSharp_delete_Point_Vect")]
   public static extern void delete_Point_Vect(HandleRef jarg1);
 
-  // ---- end of the types that the files use
+  // ---- end of the types that several files share
 
   // ---- SmilesMolSupplier.cs (reading SMILES)
 
