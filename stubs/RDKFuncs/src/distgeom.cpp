@@ -1,7 +1,7 @@
 // Entry points of DistanceGeom.cs and the distance geometry of RDKFuncs.DistGeom.cs: embedding, bounds matrices,
 // distance matrices, coordinates and the force fields built from them; the types EmbedParameters,
 // BoundsMatrix, DoubleSymmMatrix, Point_Vect, Int_Point3D_Map, ForceField and the members of Point3D.
-#include "distgeom.h"
+#include "shorthands.h"
 #include <DistGeom/BoundsMatrix.h>
 #include <DistGeom/DistGeomUtils.h>
 #include <DistGeom/TriangleSmooth.h>

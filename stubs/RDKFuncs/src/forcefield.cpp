@@ -1,6 +1,6 @@
 // Entry points of the UFF terms of RDKFuncs.ChemTransforms.cs and the UFF constants and helpers of
 // RDKFuncs.DistGeom.cs.
-#include "distgeom.h"
+#include "shorthands.h"
 #include <ForceField/UFF/AngleBend.h>
 #include <ForceField/UFF/BondStretch.h>
 #include <ForceField/UFF/Inversion.h>

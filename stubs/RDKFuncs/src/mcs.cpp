@@ -1,6 +1,6 @@
 // Entry points of the maximum common substructure calls of RDKFuncs.MolTransformsMCS.cs, and the types MCSResult,
 // MCSAtomCompareParameters, MCSBondCompareParameters and MCSProgressData.
-#include "distgeom.h"
+#include "shorthands.h"
 #include <GraphMol/FMCS/FMCS.h>
 
 static const ROMol &mol(H h) { return sp<ROMol>(h); }

@@ -1,6 +1,6 @@
 // Entry points of the subgraph and path calls of RDKFuncs.ChemTransforms.cs and RDKFuncs.MolTransformsMCS.cs, the ring
 // helpers and sparse-vector similarities of RDKFuncs.DistGeom.cs, and the type Int_Int_Vect_Map.
-#include "distgeom.h"
+#include "shorthands.h"
 #include <DataStructs/SparseIntVect.h>
 #include <GraphMol/Rings.h>
 #include <GraphMol/Subgraphs/SubgraphUtils.h>

@@ -1,6 +1,6 @@
 // Entry points of RDKFuncs.ChemTransforms.cs and RDKFuncs.MolTransformsMCS.cs that edit substructures and move
 // conformers: deleting, replacing and combining, query definitions, BRICS fragments, and MolTransforms' geometry.
-#include "distgeom.h"
+#include "shorthands.h"
 #include <Geometry/Transform3D.h>
 #include <GraphMol/ChemTransforms/ChemTransforms.h>
 #include <GraphMol/ChemTransforms/MolFragmenter.h>
